@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+namespace IL.Steamworks{
+  public static class CallbackIdentities{
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetCallbackIdentity{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.CallbackIdentities.hook_GetCallbackIdentity>(typeof(global::Steamworks.CallbackIdentities).GetMethod("GetCallbackIdentity",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static,null,new global::System.Type[]{typeof(global::System.Type)},null),value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.CallbackIdentities.hook_GetCallbackIdentity>(typeof(global::Steamworks.CallbackIdentities).GetMethod("GetCallbackIdentity",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static,null,new global::System.Type[]{typeof(global::System.Type)},null),value);}}
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Steamworks.CallbackIdentities.hook_ctor>(typeof(global::Steamworks.CallbackIdentities).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Steamworks.CallbackIdentities.hook_ctor>(typeof(global::Steamworks.CallbackIdentities).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);}}
+  }
+}
+namespace On.Steamworks{
+  public static class CallbackIdentities{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate int orig_GetCallbackIdentity(global::System.Type callbackStruct);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate int hook_GetCallbackIdentity(orig_GetCallbackIdentity orig,global::System.Type callbackStruct);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_ctor(object self);
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig,object self);
+    public static event hook_GetCallbackIdentity GetCallbackIdentity{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCallbackIdentity>(typeof(global::Steamworks.CallbackIdentities).GetMethod("GetCallbackIdentity",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static,null,new global::System.Type[]{typeof(global::System.Type)},null),value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCallbackIdentity>(typeof(global::Steamworks.CallbackIdentities).GetMethod("GetCallbackIdentity",global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Static,null,new global::System.Type[]{typeof(global::System.Type)},null),value);}}
+    public static event hook_ctor ctor{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Steamworks.CallbackIdentities).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Steamworks.CallbackIdentities).GetConstructor(global::System.Reflection.BindingFlags.Public|global::System.Reflection.BindingFlags.NonPublic|global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null),value);}}
+  }
+}
