@@ -1,7 +1,6 @@
 namespace On {
     namespace Steamworks {
         public static partial class NativeMethods {
-            public delegate void hook_ISteamRemoteStorage_FileWriteStreamCancel(orig_ISteamRemoteStorage_FileWriteStreamCancel orig, global::System.IntPtr instancePtr, global::Steamworks.UGCFileWriteStreamHandle_t writeHandle);
             public static event hook_ISteamRemoteStorage_FileWriteStreamCancel ISteamRemoteStorage_FileWriteStreamCancel {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ISteamRemoteStorage_FileWriteStreamCancel>(
@@ -81,7 +80,6 @@ namespace On {
                 }
             }
 
-            public delegate uint hook_ISteamRemoteStorage_GetSyncPlatforms(orig_ISteamRemoteStorage_GetSyncPlatforms orig, global::System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchFile);
             public static event hook_ISteamRemoteStorage_GetSyncPlatforms ISteamRemoteStorage_GetSyncPlatforms {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ISteamRemoteStorage_GetSyncPlatforms>(
@@ -113,7 +111,6 @@ namespace On {
                 }
             }
 
-            public delegate global::Steamworks.InteropHelp.UTF8StringHandle hook_ISteamRemoteStorage_GetFileNameAndSize(orig_ISteamRemoteStorage_GetFileNameAndSize orig, global::System.IntPtr instancePtr, int iFile, out int pnFileSizeInBytes);
             public static event hook_ISteamRemoteStorage_GetFileNameAndSize ISteamRemoteStorage_GetFileNameAndSize {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ISteamRemoteStorage_GetFileNameAndSize>(
@@ -193,7 +190,6 @@ namespace On {
                 }
             }
 
-            public delegate global::Steamworks.SteamAPICall_t hook_ISteamRemoteStorage_UGCDownload(orig_ISteamRemoteStorage_UGCDownload orig, global::System.IntPtr instancePtr, global::Steamworks.UGCHandle_t hContent, uint unPriority);
             public static event hook_ISteamRemoteStorage_UGCDownload ISteamRemoteStorage_UGCDownload {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ISteamRemoteStorage_UGCDownload>(
@@ -273,7 +269,6 @@ namespace On {
                 }
             }
 
-            public delegate global::Steamworks.UGCHandle_t hook_ISteamRemoteStorage_GetCachedUGCHandle(orig_ISteamRemoteStorage_GetCachedUGCHandle orig, global::System.IntPtr instancePtr, int iCachedContent);
             public static event hook_ISteamRemoteStorage_GetCachedUGCHandle ISteamRemoteStorage_GetCachedUGCHandle {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ISteamRemoteStorage_GetCachedUGCHandle>(
@@ -289,7 +284,6 @@ namespace On {
                 }
             }
 
-            public delegate global::Steamworks.SteamAPICall_t hook_ISteamRemoteStorage_PublishWorkshopFile(orig_ISteamRemoteStorage_PublishWorkshopFile orig, global::System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchFile, global::Steamworks.InteropHelp.UTF8StringHandle pchPreviewFile, global::Steamworks.AppId_t nConsumerAppId, global::Steamworks.InteropHelp.UTF8StringHandle pchTitle, global::Steamworks.InteropHelp.UTF8StringHandle pchDescription, global::Steamworks.ERemoteStoragePublishedFileVisibility eVisibility, global::System.IntPtr pTags, global::Steamworks.EWorkshopFileType eWorkshopFileType);
             public static event hook_ISteamRemoteStorage_PublishWorkshopFile ISteamRemoteStorage_PublishWorkshopFile
             {
                 add {
@@ -306,7 +300,6 @@ namespace On {
                 }
             }
 
-            public delegate global::Steamworks.PublishedFileUpdateHandle_t hook_ISteamRemoteStorage_CreatePublishedFileUpdateRequest(orig_ISteamRemoteStorage_CreatePublishedFileUpdateRequest orig, global::System.IntPtr instancePtr, global::Steamworks.PublishedFileId_t unPublishedFileId);
             public static event hook_ISteamRemoteStorage_CreatePublishedFileUpdateRequest ISteamRemoteStorage_CreatePublishedFileUpdateRequest {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ISteamRemoteStorage_CreatePublishedFileUpdateRequest>(

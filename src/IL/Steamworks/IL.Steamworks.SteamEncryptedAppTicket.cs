@@ -50,11 +50,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(CSteamID).MakeByRefType() }, null), value);
+				HookEndpointManager.Modify<global::On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(CSteamID).MakeByRefType() }, null), value);
+				HookEndpointManager.Unmodify<global::On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
 			}
 		}
 

@@ -15,8 +15,8 @@ namespace IL.Steamworks {
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetCloudFileNameFilter {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetCloudFileNameFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetCloudFileNameFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetCloudFileNameFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetCloudFileNameFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetCloudFileNameFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetMatchAnyTag {
@@ -25,8 +25,8 @@ namespace IL.Steamworks {
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetSearchText {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetSearchText>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetSearchText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetSearchText>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetSearchText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetSearchText>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetSearchText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetSearchText>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetSearchText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetRankedByTrendDays {
@@ -35,8 +35,8 @@ namespace IL.Steamworks {
         }
 
         public static event ILContext.Manipulator ISteamUGC_AddRequiredKeyValueTag {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddRequiredKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddRequiredKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddRequiredKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddRequiredKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddRequiredKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddRequiredKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddRequiredKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddRequiredKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCQueryHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_RequestUGCDetails {
@@ -55,23 +55,23 @@ namespace IL.Steamworks {
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemTitle {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemTitle>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemTitle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemTitle>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemTitle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemTitle>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemTitle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemTitle>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemTitle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemDescription {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemDescription>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemDescription>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemDescription>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemDescription>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemUpdateLanguage {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemUpdateLanguage>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemUpdateLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemUpdateLanguage>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemUpdateLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemUpdateLanguage>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemUpdateLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemUpdateLanguage>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemUpdateLanguage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemMetadata {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemMetadata>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemMetadata>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemMetadata>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemMetadata>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemMetadata", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemVisibility {
@@ -85,13 +85,13 @@ namespace IL.Steamworks {
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemContent {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemContent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemContent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemContent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemContent>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetItemPreview {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemPreview>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemPreview", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemPreview>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemPreview", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemPreview>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemPreview", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_SetItemPreview>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SetItemPreview", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_SetAllowLegacyUpload {
@@ -105,18 +105,18 @@ namespace IL.Steamworks {
         }
 
         public static event ILContext.Manipulator ISteamUGC_RemoveItemKeyValueTags {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_RemoveItemKeyValueTags>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_RemoveItemKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_RemoveItemKeyValueTags>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_RemoveItemKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_RemoveItemKeyValueTags>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_RemoveItemKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_RemoveItemKeyValueTags>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_RemoveItemKeyValueTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_AddItemKeyValueTag {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemKeyValueTag>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemKeyValueTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
 
         public static event ILContext.Manipulator ISteamUGC_AddItemPreviewFile {
-            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemPreviewFile>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemPreviewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle), typeof(EItemPreviewType) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemPreviewFile>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemPreviewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(InteropHelp.UTF8StringHandle), typeof(EItemPreviewType) }, null), value);
+            add => HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemPreviewFile>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemPreviewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(EItemPreviewType) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamUGC_AddItemPreviewFile>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_AddItemPreviewFile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(IntPtr), typeof(UGCUpdateHandle_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(EItemPreviewType) }, null), value);
         }
     }
 }

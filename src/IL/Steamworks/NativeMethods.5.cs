@@ -2,7 +2,7 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 using System;
 using System.Reflection;
 
@@ -39,12 +39,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendCoplayTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendCoplayTime", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -53,12 +53,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendCoplayGame", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendCoplayGame", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -67,12 +67,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_JoinClanChatRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_JoinClanChatRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -81,12 +81,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_LeaveClanChatRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_LeaveClanChatRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -95,12 +95,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetClanChatMemberCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetClanChatMemberCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -109,13 +109,13 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetChatMemberByIndex", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (int)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetChatMemberByIndex", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (int)
             }, null), (Delegate) value);
         }
@@ -125,13 +125,13 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_SendClanChatMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (UTF8StringHandle)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_SendClanChatMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (UTF8StringHandle)
             }, null), (Delegate) value);
         }
@@ -141,22 +141,22 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetClanChatMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[7]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (int),
                 typeof (IntPtr),
                 typeof (int),
                 typeof (EChatEntryType).MakeByRefType(),
-                typeof (CSteamID).MakeByRefType()
+                typeof (global::Steamworks.CSteamID).MakeByRefType()
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetClanChatMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[7]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (int),
                 typeof (IntPtr),
                 typeof (int),
                 typeof (EChatEntryType).MakeByRefType(),
-                typeof (CSteamID).MakeByRefType()
+                typeof (global::Steamworks.CSteamID).MakeByRefType()
             }, null), (Delegate) value);
         }
 
@@ -165,14 +165,14 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanChatAdmin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID),
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanChatAdmin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID),
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -181,12 +181,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanChatWindowOpenInSteam", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanChatWindowOpenInSteam", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -195,12 +195,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_OpenClanChatWindowInSteam", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_OpenClanChatWindowInSteam", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -209,12 +209,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_CloseClanChatWindowInSteam", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_CloseClanChatWindowInSteam", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -237,13 +237,13 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_ReplyToFriendMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (UTF8StringHandle)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_ReplyToFriendMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[3]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (UTF8StringHandle)
             }, null), (Delegate) value);
         }
@@ -253,7 +253,7 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[6]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (int),
                 typeof (IntPtr),
                 typeof (int),
@@ -262,7 +262,7 @@ namespace IL.Steamworks{
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[6]
             {
                 typeof (IntPtr),
-                typeof (CSteamID),
+                typeof (global::Steamworks.CSteamID),
                 typeof (int),
                 typeof (IntPtr),
                 typeof (int),
@@ -275,12 +275,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFollowerCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFollowerCount", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -289,12 +289,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsFollowing", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsFollowing", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -317,12 +317,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanPublic", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanPublic", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -331,12 +331,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanOfficialGameGroup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_IsClanOfficialGameGroup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
 
@@ -357,12 +357,12 @@ namespace IL.Steamworks{
             add => HookEndpointManager.Modify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[2]
             {
                 typeof (IntPtr),
-                typeof (CSteamID)
+                typeof (global::Steamworks.CSteamID)
             }, null), (Delegate) value);
         }
     }

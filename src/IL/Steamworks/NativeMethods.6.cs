@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

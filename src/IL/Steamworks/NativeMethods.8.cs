@@ -11,7 +11,7 @@ using Steamworks;
 
 namespace IL.Steamworks
 {
-	public static class NativeMethods
+	public static partial class NativeMethods
 	{
 		public static event ILContext.Manipulator ISteamHTMLSurface_KeyUp
 		{
@@ -195,7 +195,7 @@ namespace IL.Steamworks
 				{
 					typeof(IntPtr),
 					typeof(HHTMLBrowser),
-					typeof(InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
 					typeof(bool),
 					typeof(bool)
 				}, null), value);
@@ -206,7 +206,7 @@ namespace IL.Steamworks
 				{
 					typeof(IntPtr),
 					typeof(HHTMLBrowser),
-					typeof(InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
 					typeof(bool),
 					typeof(bool)
 				}, null), value);
@@ -264,10 +264,10 @@ namespace IL.Steamworks
 				HookEndpointManager.Modify<On.Steamworks.NativeMethods.hook_ISteamHTMLSurface_SetCookie>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamHTMLSurface_SetCookie", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(IntPtr),
-					typeof(InteropHelp.UTF8StringHandle),
-					typeof(InteropHelp.UTF8StringHandle),
-					typeof(InteropHelp.UTF8StringHandle),
-					typeof(InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
 					typeof(uint),
 					typeof(bool),
 					typeof(bool)
@@ -278,10 +278,10 @@ namespace IL.Steamworks
 				HookEndpointManager.Unmodify<On.Steamworks.NativeMethods.hook_ISteamHTMLSurface_SetCookie>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamHTMLSurface_SetCookie", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(IntPtr),
-					typeof(InteropHelp.UTF8StringHandle),
-					typeof(InteropHelp.UTF8StringHandle),
-					typeof(InteropHelp.UTF8StringHandle),
-					typeof(InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle),
 					typeof(uint),
 					typeof(bool),
 					typeof(bool)
@@ -453,7 +453,7 @@ namespace IL.Steamworks
 				{
 					typeof(IntPtr),
 					typeof(EHTTPMethod),
-					typeof(InteropHelp.UTF8StringHandle)
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
 				}, null), value);
 			}
 			remove
@@ -462,7 +462,7 @@ namespace IL.Steamworks
 				{
 					typeof(IntPtr),
 					typeof(EHTTPMethod),
-					typeof(InteropHelp.UTF8StringHandle)
+					typeof(global::Steamworks.InteropHelp.UTF8StringHandle)
 				}, null), value);
 			}
 		}

@@ -240,14 +240,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -296,14 +296,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_JoinLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_JoinLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("JoinLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -314,14 +314,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_LeaveLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_LeaveLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("LeaveLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -332,16 +332,16 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_InviteUserToLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_InviteUserToLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("InviteUserToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -352,14 +352,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetNumLobbyMembers>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetNumLobbyMembers>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetNumLobbyMembers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -370,7 +370,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int)
 				}, null), value);
 			}
@@ -378,7 +378,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int)
 				}, null), value);
 			}
@@ -390,7 +390,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string)
 				}, null), value);
 			}
@@ -398,7 +398,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string)
 				}, null), value);
 			}
@@ -410,7 +410,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string),
 					typeof(string)
 				}, null), value);
@@ -419,7 +419,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string),
 					typeof(string)
 				}, null), value);
@@ -432,14 +432,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyDataCount>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyDataCount>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -450,7 +450,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyDataByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int),
 					typeof(string).MakeByRefType(),
 					typeof(int),
@@ -462,7 +462,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyDataByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataByIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int),
 					typeof(string).MakeByRefType(),
 					typeof(int),
@@ -478,7 +478,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_DeleteLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string)
 				}, null), value);
 			}
@@ -486,7 +486,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_DeleteLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("DeleteLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string)
 				}, null), value);
 			}
@@ -498,8 +498,8 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string)
 				}, null), value);
 			}
@@ -507,8 +507,8 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string)
 				}, null), value);
 			}
@@ -520,7 +520,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string),
 					typeof(string)
 				}, null), value);
@@ -529,7 +529,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(string),
 					typeof(string)
 				}, null), value);
@@ -542,7 +542,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SendLobbyChatMsg>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(byte[]),
 					typeof(int)
 				}, null), value);
@@ -551,7 +551,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SendLobbyChatMsg>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SendLobbyChatMsg", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(byte[]),
 					typeof(int)
 				}, null), value);
@@ -564,9 +564,9 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyChatEntry>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int),
-					typeof(CSteamID).MakeByRefType(),
+					typeof(global::Steamworks.CSteamID).MakeByRefType(),
 					typeof(byte[]),
 					typeof(int),
 					typeof(EChatEntryType).MakeByRefType()
@@ -576,9 +576,9 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyChatEntry>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyChatEntry", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int),
-					typeof(CSteamID).MakeByRefType(),
+					typeof(global::Steamworks.CSteamID).MakeByRefType(),
 					typeof(byte[]),
 					typeof(int),
 					typeof(EChatEntryType).MakeByRefType()
@@ -592,14 +592,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_RequestLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_RequestLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("RequestLobbyData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -610,20 +610,20 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(uint),
 					typeof(ushort),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(uint),
 					typeof(ushort),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -634,20 +634,20 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(uint).MakeByRefType(),
 					typeof(ushort).MakeByRefType(),
-					typeof(CSteamID).MakeByRefType()
+					typeof(global::Steamworks.CSteamID).MakeByRefType()
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyGameServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(uint).MakeByRefType(),
 					typeof(ushort).MakeByRefType(),
-					typeof(CSteamID).MakeByRefType()
+					typeof(global::Steamworks.CSteamID).MakeByRefType()
 				}, null), value);
 			}
 		}
@@ -658,7 +658,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int)
 				}, null), value);
 			}
@@ -666,7 +666,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(int)
 				}, null), value);
 			}
@@ -678,14 +678,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberLimit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -696,7 +696,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyType>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(ELobbyType)
 				}, null), value);
 			}
@@ -704,7 +704,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyType>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(ELobbyType)
 				}, null), value);
 			}
@@ -716,7 +716,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyJoinable>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(bool)
 				}, null), value);
 			}
@@ -724,7 +724,7 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyJoinable>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyJoinable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
+					typeof(global::Steamworks.CSteamID),
 					typeof(bool)
 				}, null), value);
 			}
@@ -736,14 +736,14 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_GetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_GetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -754,16 +754,16 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyOwner", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -774,16 +774,16 @@ namespace IL.Steamworks
 			{
 				HookEndpointManager.Modify<On.Steamworks.SteamMatchmaking.hook_SetLinkedLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.Steamworks.SteamMatchmaking.hook_SetLinkedLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLinkedLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new[]
 				{
-					typeof(CSteamID),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID),
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}

@@ -45,7 +45,7 @@ namespace IL.Steamworks
 				HookEndpointManager.Modify<On.Steamworks.SteamParties.hook_GetBeaconDetails>(typeof(global::Steamworks.SteamParties).GetMethod("GetBeaconDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(PartyBeaconID_t),
-					typeof(CSteamID).MakeByRefType(),
+					typeof(global::Steamworks.CSteamID).MakeByRefType(),
 					typeof(SteamPartyBeaconLocation_t).MakeByRefType(),
 					typeof(string).MakeByRefType(),
 					typeof(int)
@@ -56,7 +56,7 @@ namespace IL.Steamworks
 				HookEndpointManager.Unmodify<On.Steamworks.SteamParties.hook_GetBeaconDetails>(typeof(global::Steamworks.SteamParties).GetMethod("GetBeaconDetails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(PartyBeaconID_t),
-					typeof(CSteamID).MakeByRefType(),
+					typeof(global::Steamworks.CSteamID).MakeByRefType(),
 					typeof(SteamPartyBeaconLocation_t).MakeByRefType(),
 					typeof(string).MakeByRefType(),
 					typeof(int)
@@ -151,7 +151,7 @@ namespace IL.Steamworks
 				HookEndpointManager.Modify<On.Steamworks.SteamParties.hook_OnReservationCompleted>(typeof(global::Steamworks.SteamParties).GetMethod("OnReservationCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(PartyBeaconID_t),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
@@ -159,7 +159,7 @@ namespace IL.Steamworks
 				HookEndpointManager.Unmodify<On.Steamworks.SteamParties.hook_OnReservationCompleted>(typeof(global::Steamworks.SteamParties).GetMethod("OnReservationCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(PartyBeaconID_t),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}
@@ -171,7 +171,7 @@ namespace IL.Steamworks
 				HookEndpointManager.Modify<On.Steamworks.SteamParties.hook_CancelReservation>(typeof(global::Steamworks.SteamParties).GetMethod("CancelReservation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(PartyBeaconID_t),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 			remove
@@ -179,7 +179,7 @@ namespace IL.Steamworks
 				HookEndpointManager.Unmodify<On.Steamworks.SteamParties.hook_CancelReservation>(typeof(global::Steamworks.SteamParties).GetMethod("CancelReservation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(PartyBeaconID_t),
-					typeof(CSteamID)
+					typeof(global::Steamworks.CSteamID)
 				}, null), value);
 			}
 		}

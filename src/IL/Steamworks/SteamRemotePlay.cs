@@ -83,11 +83,11 @@ namespace IL.Steamworks
 		{
 			add
 			{
-                HookEndpointManager.Modify<On.Steamworks.SteamRemotePlay.hook_BSendRemotePlayTogetherInvite>(typeof(global::Steamworks.SteamRemotePlay).GetMethod("BSendRemotePlayTogetherInvite", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Modify<On.Steamworks.SteamRemotePlay.hook_BSendRemotePlayTogetherInvite>(typeof(global::Steamworks.SteamRemotePlay).GetMethod("BSendRemotePlayTogetherInvite", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
 			remove
 			{
-                HookEndpointManager.Unmodify<On.Steamworks.SteamRemotePlay.hook_BSendRemotePlayTogetherInvite>(typeof(global::Steamworks.SteamRemotePlay).GetMethod("BSendRemotePlayTogetherInvite", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.SteamRemotePlay.hook_BSendRemotePlayTogetherInvite>(typeof(global::Steamworks.SteamRemotePlay).GetMethod("BSendRemotePlayTogetherInvite", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
 		}
 	}

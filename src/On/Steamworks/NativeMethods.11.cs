@@ -70,13 +70,11 @@ namespace On.Steamworks
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_RequestLobbyList
         /// </summary>
-        public delegate SteamAPICall_t orig_ISteamMatchmaking_RequestLobbyList(nint instancePtr);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_RequestLobbyList, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_RequestLobbyList
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_RequestLobbyList</param>
-        public delegate SteamAPICall_t hook_ISteamMatchmaking_RequestLobbyList(orig_ISteamMatchmaking_RequestLobbyList orig, nint instancePtr);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_RequestLobbyList
@@ -89,59 +87,59 @@ namespace On.Steamworks
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_AddRequestLobbyListStringFilter
         /// </summary>
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListStringFilter(nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToMatch, InteropHelp.UTF8StringHandle pchValueToMatch, ELobbyComparison eComparisonType);
+        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListStringFilter(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, global::Steamworks.InteropHelp.UTF8StringHandle pchValueToMatch, ELobbyComparison eComparisonType);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_AddRequestLobbyListStringFilter, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_AddRequestLobbyListStringFilter
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_AddRequestLobbyListStringFilter</param>
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListStringFilter(orig_ISteamMatchmaking_AddRequestLobbyListStringFilter orig, nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToMatch, InteropHelp.UTF8StringHandle pchValueToMatch, ELobbyComparison eComparisonType);
+        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListStringFilter(orig_ISteamMatchmaking_AddRequestLobbyListStringFilter orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, global::Steamworks.InteropHelp.UTF8StringHandle pchValueToMatch, ELobbyComparison eComparisonType);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_AddRequestLobbyListStringFilter
         /// </summary>
         public static event hook_ISteamMatchmaking_AddRequestLobbyListStringFilter ISteamMatchmaking_AddRequestLobbyListStringFilter
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListStringFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListStringFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle), typeof(ELobbyComparison) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListStringFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListStringFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle), typeof(ELobbyComparison) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListStringFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListStringFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(ELobbyComparison) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListStringFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListStringFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(ELobbyComparison) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_AddRequestLobbyListNumericalFilter
         /// </summary>
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListNumericalFilter(nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToMatch, ELobbyComparison eComparisonType);
+        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListNumericalFilter(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToMatch, ELobbyComparison eComparisonType);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_AddRequestLobbyListNumericalFilter, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_AddRequestLobbyListNumericalFilter
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_AddRequestLobbyListNumericalFilter</param>
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter(orig_ISteamMatchmaking_AddRequestLobbyListNumericalFilter orig, nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToMatch, ELobbyComparison eComparisonType);
+        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter(orig_ISteamMatchmaking_AddRequestLobbyListNumericalFilter orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToMatch, ELobbyComparison eComparisonType);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_AddRequestLobbyListNumericalFilter
         /// </summary>
         public static event hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter ISteamMatchmaking_AddRequestLobbyListNumericalFilter
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNumericalFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(InteropHelp.UTF8StringHandle), typeof(int), typeof(ELobbyComparison) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNumericalFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(InteropHelp.UTF8StringHandle), typeof(int), typeof(ELobbyComparison) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNumericalFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(int), typeof(ELobbyComparison) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNumericalFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(int), typeof(ELobbyComparison) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_AddRequestLobbyListNearValueFilter
         /// </summary>
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListNearValueFilter(nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToBeCloseTo);
+        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListNearValueFilter(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToBeCloseTo);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_AddRequestLobbyListNearValueFilter, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_AddRequestLobbyListNearValueFilter
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_AddRequestLobbyListNearValueFilter</param>
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter(orig_ISteamMatchmaking_AddRequestLobbyListNearValueFilter orig, nint instancePtr, InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToBeCloseTo);
+        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter(orig_ISteamMatchmaking_AddRequestLobbyListNearValueFilter orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToBeCloseTo);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_AddRequestLobbyListNearValueFilter
         /// </summary>
         public static event hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter ISteamMatchmaking_AddRequestLobbyListNearValueFilter
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNearValueFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(InteropHelp.UTF8StringHandle), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNearValueFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(InteropHelp.UTF8StringHandle), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNearValueFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListNearValueFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(int) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_AddRequestLobbyListFilterSlotsAvailable
@@ -203,32 +201,30 @@ namespace On.Steamworks
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter
         /// </summary>
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter(nint instancePtr, CSteamID steamIDLobby);
+        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter</param>
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter(orig_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter orig, nint instancePtr, CSteamID steamIDLobby);
+        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter(orig_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter
         /// </summary>
         public static event hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_GetLobbyByIndex
         /// </summary>
-        public delegate CSteamID orig_ISteamMatchmaking_GetLobbyByIndex(nint instancePtr, int iLobby);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_GetLobbyByIndex, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_GetLobbyByIndex
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_GetLobbyByIndex</param>
-        public delegate CSteamID hook_ISteamMatchmaking_GetLobbyByIndex(orig_ISteamMatchmaking_GetLobbyByIndex orig, nint instancePtr, int iLobby);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_GetLobbyByIndex
@@ -241,13 +237,11 @@ namespace On.Steamworks
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_CreateLobby
         /// </summary>
-        public delegate SteamAPICall_t orig_ISteamMatchmaking_CreateLobby(nint instancePtr, ELobbyType eLobbyType, int cMaxMembers);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_CreateLobby, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_CreateLobby
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_CreateLobby</param>
-        public delegate SteamAPICall_t hook_ISteamMatchmaking_CreateLobby(orig_ISteamMatchmaking_CreateLobby orig, nint instancePtr, ELobbyType eLobbyType, int cMaxMembers);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_CreateLobby
@@ -260,173 +254,167 @@ namespace On.Steamworks
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_JoinLobby
         /// </summary>
-        public delegate SteamAPICall_t orig_ISteamMatchmaking_JoinLobby(nint instancePtr, CSteamID steamIDLobby);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_JoinLobby, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_JoinLobby
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_JoinLobby</param>
-        public delegate SteamAPICall_t hook_ISteamMatchmaking_JoinLobby(orig_ISteamMatchmaking_JoinLobby orig, nint instancePtr, CSteamID steamIDLobby);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_JoinLobby
         /// </summary>
         public static event hook_ISteamMatchmaking_JoinLobby ISteamMatchmaking_JoinLobby
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_JoinLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_JoinLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_JoinLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_JoinLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_JoinLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_JoinLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_JoinLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_JoinLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_LeaveLobby
         /// </summary>
-        public delegate void orig_ISteamMatchmaking_LeaveLobby(nint instancePtr, CSteamID steamIDLobby);
+        public delegate void orig_ISteamMatchmaking_LeaveLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_LeaveLobby, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_LeaveLobby
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_LeaveLobby</param>
-        public delegate void hook_ISteamMatchmaking_LeaveLobby(orig_ISteamMatchmaking_LeaveLobby orig, nint instancePtr, CSteamID steamIDLobby);
+        public delegate void hook_ISteamMatchmaking_LeaveLobby(orig_ISteamMatchmaking_LeaveLobby orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_LeaveLobby
         /// </summary>
         public static event hook_ISteamMatchmaking_LeaveLobby ISteamMatchmaking_LeaveLobby
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_LeaveLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_LeaveLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_LeaveLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_LeaveLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_LeaveLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_LeaveLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_LeaveLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_LeaveLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_InviteUserToLobby
         /// </summary>
-        public delegate bool orig_ISteamMatchmaking_InviteUserToLobby(nint instancePtr, CSteamID steamIDLobby, CSteamID steamIDInvitee);
+        public delegate bool orig_ISteamMatchmaking_InviteUserToLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDInvitee);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_InviteUserToLobby, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_InviteUserToLobby
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_InviteUserToLobby</param>
-        public delegate bool hook_ISteamMatchmaking_InviteUserToLobby(orig_ISteamMatchmaking_InviteUserToLobby orig, nint instancePtr, CSteamID steamIDLobby, CSteamID steamIDInvitee);
+        public delegate bool hook_ISteamMatchmaking_InviteUserToLobby(orig_ISteamMatchmaking_InviteUserToLobby orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDInvitee);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_InviteUserToLobby
         /// </summary>
         public static event hook_ISteamMatchmaking_InviteUserToLobby ISteamMatchmaking_InviteUserToLobby
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_InviteUserToLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_InviteUserToLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_InviteUserToLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_InviteUserToLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_InviteUserToLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_InviteUserToLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_InviteUserToLobby>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_InviteUserToLobby", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_GetNumLobbyMembers
         /// </summary>
-        public delegate int orig_ISteamMatchmaking_GetNumLobbyMembers(nint instancePtr, CSteamID steamIDLobby);
+        public delegate int orig_ISteamMatchmaking_GetNumLobbyMembers(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_GetNumLobbyMembers, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_GetNumLobbyMembers
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_GetNumLobbyMembers</param>
-        public delegate int hook_ISteamMatchmaking_GetNumLobbyMembers(orig_ISteamMatchmaking_GetNumLobbyMembers orig, nint instancePtr, CSteamID steamIDLobby);
+        public delegate int hook_ISteamMatchmaking_GetNumLobbyMembers(orig_ISteamMatchmaking_GetNumLobbyMembers orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_GetNumLobbyMembers
         /// </summary>
         public static event hook_ISteamMatchmaking_GetNumLobbyMembers ISteamMatchmaking_GetNumLobbyMembers
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetNumLobbyMembers>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetNumLobbyMembers", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetNumLobbyMembers>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetNumLobbyMembers", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetNumLobbyMembers>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetNumLobbyMembers", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetNumLobbyMembers>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetNumLobbyMembers", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_GetLobbyMemberByIndex
         /// </summary>
-        public delegate CSteamID orig_ISteamMatchmaking_GetLobbyMemberByIndex(nint instancePtr, CSteamID steamIDLobby, int iMember);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_GetLobbyMemberByIndex, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_GetLobbyMemberByIndex
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_GetLobbyMemberByIndex</param>
-        public delegate CSteamID hook_ISteamMatchmaking_GetLobbyMemberByIndex(orig_ISteamMatchmaking_GetLobbyMemberByIndex orig, nint instancePtr, CSteamID steamIDLobby, int iMember);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_GetLobbyMemberByIndex
         /// </summary>
         public static event hook_ISteamMatchmaking_GetLobbyMemberByIndex ISteamMatchmaking_GetLobbyMemberByIndex
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyMemberByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyMemberByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyMemberByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyMemberByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyMemberByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyMemberByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyMemberByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyMemberByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(int) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_GetLobbyData
         /// </summary>
-        public delegate string orig_ISteamMatchmaking_GetLobbyData(nint instancePtr, CSteamID steamIDLobby, InteropHelp.UTF8StringHandle pchKey);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_GetLobbyData, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_GetLobbyData
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_GetLobbyData</param>
-        public delegate string hook_ISteamMatchmaking_GetLobbyData(orig_ISteamMatchmaking_GetLobbyData orig, nint instancePtr, CSteamID steamIDLobby, InteropHelp.UTF8StringHandle pchKey);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_GetLobbyData
         /// </summary>
         public static event hook_ISteamMatchmaking_GetLobbyData ISteamMatchmaking_GetLobbyData
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_SetLobbyData
         /// </summary>
-        public delegate bool orig_ISteamMatchmaking_SetLobbyData(nint instancePtr, CSteamID steamIDLobby, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue);
+        public delegate bool orig_ISteamMatchmaking_SetLobbyData(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_SetLobbyData, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_SetLobbyData
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_SetLobbyData</param>
-        public delegate bool hook_ISteamMatchmaking_SetLobbyData(orig_ISteamMatchmaking_SetLobbyData orig, nint instancePtr, CSteamID steamIDLobby, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue);
+        public delegate bool hook_ISteamMatchmaking_SetLobbyData(orig_ISteamMatchmaking_SetLobbyData orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_SetLobbyData
         /// </summary>
         public static event hook_ISteamMatchmaking_SetLobbyData ISteamMatchmaking_SetLobbyData
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_SetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_SetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_SetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_SetLobbyData>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_SetLobbyData", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_GetLobbyDataCount
         /// </summary>
-        public delegate int orig_ISteamMatchmaking_GetLobbyDataCount(nint instancePtr, CSteamID steamIDLobby);
+        public delegate int orig_ISteamMatchmaking_GetLobbyDataCount(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_GetLobbyDataCount, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_GetLobbyDataCount
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_GetLobbyDataCount</param>
-        public delegate int hook_ISteamMatchmaking_GetLobbyDataCount(orig_ISteamMatchmaking_GetLobbyDataCount orig, nint instancePtr, CSteamID steamIDLobby);
+        public delegate int hook_ISteamMatchmaking_GetLobbyDataCount(orig_ISteamMatchmaking_GetLobbyDataCount orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_GetLobbyDataCount
         /// </summary>
         public static event hook_ISteamMatchmaking_GetLobbyDataCount ISteamMatchmaking_GetLobbyDataCount
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyDataCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataCount", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyDataCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataCount", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyDataCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataCount", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyDataCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataCount", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>
         /// hook on NativeMethods.ISteamMatchmaking_GetLobbyDataByIndex
         /// </summary>
-        public delegate bool orig_ISteamMatchmaking_GetLobbyDataByIndex(nint instancePtr, CSteamID steamIDLobby, int iLobbyData, nint pchKey, int cchKeyBufferSize, nint pchValue, int cchValueBufferSize);
+        public delegate bool orig_ISteamMatchmaking_GetLobbyDataByIndex(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, int iLobbyData, nint pchKey, int cchKeyBufferSize, nint pchValue, int cchValueBufferSize);
 
         /// <summary>
         /// hook type of NativeMethods.ISteamMatchmaking_GetLobbyDataByIndex, for usage of On.Steamworks.NativeMethods.ISteamMatchmaking_GetLobbyDataByIndex
         /// </summary>
         /// <param name="orig">original NativeMethods.ISteamMatchmaking_GetLobbyDataByIndex</param>
-        public delegate bool hook_ISteamMatchmaking_GetLobbyDataByIndex(orig_ISteamMatchmaking_GetLobbyDataByIndex orig, nint instancePtr, CSteamID steamIDLobby, int iLobbyData, nint pchKey, int cchKeyBufferSize, nint pchValue, int cchValueBufferSize);
+        public delegate bool hook_ISteamMatchmaking_GetLobbyDataByIndex(orig_ISteamMatchmaking_GetLobbyDataByIndex orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby, int iLobbyData, nint pchKey, int cchKeyBufferSize, nint pchValue, int cchValueBufferSize);
 
         /// <summary>
         /// on NativeMethods.ISteamMatchmaking_GetLobbyDataByIndex
         /// </summary>
         public static event hook_ISteamMatchmaking_GetLobbyDataByIndex ISteamMatchmaking_GetLobbyDataByIndex
         {
-            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyDataByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(int), typeof(nint), typeof(int), typeof(nint), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyDataByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(CSteamID), typeof(int), typeof(nint), typeof(int), typeof(nint), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_ISteamMatchmaking_GetLobbyDataByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(int), typeof(nint), typeof(int), typeof(nint), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ISteamMatchmaking_GetLobbyDataByIndex>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamMatchmaking_GetLobbyDataByIndex", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(nint), typeof(global::Steamworks.CSteamID), typeof(int), typeof(nint), typeof(int), typeof(nint), typeof(int) }, null), value);
         }
     }
 }

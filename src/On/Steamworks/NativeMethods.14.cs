@@ -5,7 +5,7 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Text;
 using global::Steamworks;
-using global::Steamworks.InteropHelp;
+using static global::Steamworks.InteropHelp;
 using global::System.Threading;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
@@ -225,7 +225,7 @@ public static partial class NativeMethods
             HookEndpointManager.Add<hook_ISteamRemotePlay_BSendRemotePlayTogetherInvite>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamRemotePlay_BSendRemotePlayTogetherInvite", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
             {
         typeof(IntPtr),
-        typeof(CSteamID)
+        typeof(global::Steamworks.CSteamID)
             }, null), value);
         }
         remove
@@ -233,7 +233,7 @@ public static partial class NativeMethods
             HookEndpointManager.Remove<hook_ISteamRemotePlay_BSendRemotePlayTogetherInvite>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamRemotePlay_BSendRemotePlayTogetherInvite", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
             {
         typeof(IntPtr),
-        typeof(CSteamID)
+        typeof(global::Steamworks.CSteamID)
             }, null), value);
         }
     }

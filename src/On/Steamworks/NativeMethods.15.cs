@@ -18,16 +18,15 @@ using Str = System.String;
 
 namespace On.Steamworks{
 	public static partial class NativeMethods{
-		public delegate bool hook_ISteamScreenshots_WriteScreenshot(orig_ISteamScreenshots_WriteScreenshot orig, IntPtr self, U8[] pubRGB, U32 cubRGB, int nWidth, int nHeight);
 		public static event hook_ISteamScreenshots_WriteScreenshot ISteamScreenshots_WriteScreenshot{
 			add => HookEndpointManager.Add<hook_ISteamScreenshots_WriteScreenshot>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_WriteScreenshot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(U8[]), typeof(U32), typeof(S32), typeof(S32)}, null), value);
 			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_WriteScreenshot>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_WriteScreenshot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(U8[]), typeof(U32), typeof(S32), typeof(S32)}, null), value);
 		}
 
-		public delegate U32 hook_ISteamScreenshots_AddScreenshotToLibrary(orig_ISteamScreenshots_AddScreenshotToLibrary orig, IntPtr self, InteropHelp.UTF8StringHandle pchFilename, InteropHelp.UTF8StringHandle pchThumbnailFilename, int nWidth, int nHeight);
+		public delegate U32 hook_ISteamScreenshots_AddScreenshotToLibrary(orig_ISteamScreenshots_AddScreenshotToLibrary orig, IntPtr self, global::Steamworks.InteropHelp.UTF8StringHandle pchFilename, global::Steamworks.InteropHelp.UTF8StringHandle pchThumbnailFilename, int nWidth, int nHeight);
 		public static event hook_ISteamScreenshots_AddScreenshotToLibrary ISteamScreenshots_AddScreenshotToLibrary{
-			add => HookEndpointManager.Add<hook_ISteamScreenshots_AddScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle), typeof(S32), typeof(S32)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_AddScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle), typeof(S32), typeof(S32)}, null), value);
+			add => HookEndpointManager.Add<hook_ISteamScreenshots_AddScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(S32), typeof(S32)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_AddScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(S32), typeof(S32)}, null), value);
 		}
 
 		public delegate void hook_ISteamScreenshots_TriggerScreenshot(orig_ISteamScreenshots_TriggerScreenshot orig, IntPtr self);
@@ -42,16 +41,16 @@ namespace On.Steamworks{
 			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_HookScreenshots>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_HookScreenshots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(bool)}, null), value);
 		}
 
-		public delegate bool hook_ISteamScreenshots_SetLocation(orig_ISteamScreenshots_SetLocation orig, IntPtr self, ScreenshotHandle hScreenshot, InteropHelp.UTF8StringHandle pchLocation);
+		public delegate bool hook_ISteamScreenshots_SetLocation(orig_ISteamScreenshots_SetLocation orig, IntPtr self, ScreenshotHandle hScreenshot, global::Steamworks.InteropHelp.UTF8StringHandle pchLocation);
 		public static event hook_ISteamScreenshots_SetLocation ISteamScreenshots_SetLocation{
-			add => HookEndpointManager.Add<hook_ISteamScreenshots_SetLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_SetLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(InteropHelp.UTF8StringHandle)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_SetLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_SetLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(InteropHelp.UTF8StringHandle)}, null), value);
+			add => HookEndpointManager.Add<hook_ISteamScreenshots_SetLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_SetLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_SetLocation>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_SetLocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle)}, null), value);
 		}
 
-		public delegate bool hook_ISteamScreenshots_TagUser(orig_ISteamScreenshots_TagUser orig, IntPtr self, ScreenshotHandle hScreenshot, CSteamID steamID);
+		public delegate bool hook_ISteamScreenshots_TagUser(orig_ISteamScreenshots_TagUser orig, IntPtr self, ScreenshotHandle hScreenshot, global::Steamworks.CSteamID steamID);
 		public static event hook_ISteamScreenshots_TagUser ISteamScreenshots_TagUser{
-			add => HookEndpointManager.Add<hook_ISteamScreenshots_TagUser>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(CSteamID)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_TagUser>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(CSteamID)}, null), value);
+			add => HookEndpointManager.Add<hook_ISteamScreenshots_TagUser>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(global::Steamworks.CSteamID)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_TagUser>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_TagUser", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(ScreenshotHandle), typeof(global::Steamworks.CSteamID)}, null), value);
 		}
 
 		public delegate bool hook_ISteamScreenshots_TagPublishedFile(orig_ISteamScreenshots_TagPublishedFile orig, IntPtr self, ScreenshotHandle hScreenshot, PublishedFileId_t unPublishedFileID);
@@ -66,37 +65,32 @@ namespace On.Steamworks{
 			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_IsScreenshotsHooked>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_IsScreenshotsHooked", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr)}, null), value);
 		}
 
-		public delegate U32 hook_ISteamScreenshots_AddVRScreenshotToLibrary(orig_ISteamScreenshots_AddVRScreenshotToLibrary orig, IntPtr self, EVRScreenshotType eType, InteropHelp.UTF8StringHandle pchFilename, InteropHelp.UTF8StringHandle pchVRFilename);
+		public delegate U32 hook_ISteamScreenshots_AddVRScreenshotToLibrary(orig_ISteamScreenshots_AddVRScreenshotToLibrary orig, IntPtr self, EVRScreenshotType eType, global::Steamworks.InteropHelp.UTF8StringHandle pchFilename, global::Steamworks.InteropHelp.UTF8StringHandle pchVRFilename);
 		public static event hook_ISteamScreenshots_AddVRScreenshotToLibrary ISteamScreenshots_AddVRScreenshotToLibrary{
-			add => HookEndpointManager.Add<hook_ISteamScreenshots_AddVRScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddVRScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EVRScreenshotType), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_AddVRScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddVRScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EVRScreenshotType), typeof(InteropHelp.UTF8StringHandle), typeof(InteropHelp.UTF8StringHandle)}, null), value);
+			add => HookEndpointManager.Add<hook_ISteamScreenshots_AddVRScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddVRScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EVRScreenshotType), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ISteamScreenshots_AddVRScreenshotToLibrary>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamScreenshots_AddVRScreenshotToLibrary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EVRScreenshotType), typeof(global::Steamworks.InteropHelp.UTF8StringHandle), typeof(global::Steamworks.InteropHelp.UTF8StringHandle)}, null), value);
 		}
 
-		public delegate UGCQueryHandle_t hook_ISteamUGC_CreateQueryUserUGCRequest(orig_ISteamUGC_CreateQueryUserUGCRequest orig, IntPtr self, AccountID_t unAccountID, EUserUGCList eListType, EUGCMatchingUGCType eMatchingUGCType, EUserUGCListSortOrder eSortOrder, AppId_t nCreatorAppID, AppId_t nConsumerAppID, U32 unPage);
 		public static event hook_ISteamUGC_CreateQueryUserUGCRequest ISteamUGC_CreateQueryUserUGCRequest{
 			add => HookEndpointManager.Add<hook_ISteamUGC_CreateQueryUserUGCRequest>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryUserUGCRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(AccountID_t), typeof(EUserUGCList), typeof(EUGCMatchingUGCType), typeof(EUserUGCListSortOrder), typeof(AppId_t), typeof(AppId_t), typeof(U32)}, null), value);
 			remove => HookEndpointManager.Remove<hook_ISteamUGC_CreateQueryUserUGCRequest>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryUserUGCRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(AccountID_t), typeof(EUserUGCList), typeof(EUGCMatchingUGCType), typeof(EUserUGCListSortOrder), typeof(AppId_t), typeof(AppId_t), typeof(U32)}, null), value);
 		}
 
-		public delegate UGCQueryHandle_t hook_ISteamUGC_CreateQueryAllUGCRequestPage(orig_ISteamUGC_CreateQueryAllUGCRequestPage orig, IntPtr self, EUGCQuery eQueryType, EUGCMatchingUGCType eMatchingeMatchingUGCTypeFileType, AppId_t nCreatorAppID, AppId_t nConsumerAppID, U32 unPage);
 		public static event hook_ISteamUGC_CreateQueryAllUGCRequestPage ISteamUGC_CreateQueryAllUGCRequestPage{
 			add => HookEndpointManager.Add<hook_ISteamUGC_CreateQueryAllUGCRequestPage>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryAllUGCRequestPage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EUGCQuery), typeof(EUGCMatchingUGCType), typeof(AppId_t), typeof(AppId_t), typeof(U32)}, null), value);
 			remove => HookEndpointManager.Remove<hook_ISteamUGC_CreateQueryAllUGCRequestPage>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryAllUGCRequestPage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EUGCQuery), typeof(EUGCMatchingUGCType), typeof(AppId_t), typeof(AppId_t), typeof(U32)}, null), value);
 		}
 
-		public delegate UGCQueryHandle_t hook_ISteamUGC_CreateQueryAllUGCRequestCursor(orig_ISteamUGC_CreateQueryAllUGCRequestCursor orig, IntPtr self, EUGCQuery eQueryType, EUGCMatchingUGCType eMatchingeMatchingUGCTypeFileType, AppId_t nCreatorAppID, AppId_t nConsumerAppID, InteropHelp.UTF8StringHandle pchCursor);
 		public static event hook_ISteamUGC_CreateQueryAllUGCRequestCursor ISteamUGC_CreateQueryAllUGCRequestCursor{
-			add => HookEndpointManager.Add<hook_ISteamUGC_CreateQueryAllUGCRequestCursor>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryAllUGCRequestCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EUGCQuery), typeof(EUGCMatchingUGCType), typeof(AppId_t), typeof(AppId_t), typeof(InteropHelp.UTF8StringHandle)}, null), value);
-			remove => HookEndpointManager.Remove<hook_ISteamUGC_CreateQueryAllUGCRequestCursor>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryAllUGCRequestCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EUGCQuery), typeof(EUGCMatchingUGCType), typeof(AppId_t), typeof(AppId_t), typeof(InteropHelp.UTF8StringHandle)}, null), value);
+			add => HookEndpointManager.Add<hook_ISteamUGC_CreateQueryAllUGCRequestCursor>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryAllUGCRequestCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EUGCQuery), typeof(EUGCMatchingUGCType), typeof(AppId_t), typeof(AppId_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle)}, null), value);
+			remove => HookEndpointManager.Remove<hook_ISteamUGC_CreateQueryAllUGCRequestCursor>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryAllUGCRequestCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(EUGCQuery), typeof(EUGCMatchingUGCType), typeof(AppId_t), typeof(AppId_t), typeof(global::Steamworks.InteropHelp.UTF8StringHandle)}, null), value);
 		}
 
-		public delegate UGCQueryHandle_t hook_ISteamUGC_CreateQueryUGCDetailsRequest(orig_ISteamUGC_CreateQueryUGCDetailsRequest orig, IntPtr self, PublishedFileId_t[] pvecPublishedFileID, U32 unNumPublishedFileIDs);
 		public static event hook_ISteamUGC_CreateQueryUGCDetailsRequest ISteamUGC_CreateQueryUGCDetailsRequest{
 			add => HookEndpointManager.Add<hook_ISteamUGC_CreateQueryUGCDetailsRequest>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryUGCDetailsRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(PublishedFileId_t[]), typeof(U32)}, null), value);
 			remove => HookEndpointManager.Remove<hook_ISteamUGC_CreateQueryUGCDetailsRequest>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_CreateQueryUGCDetailsRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(PublishedFileId_t[]), typeof(U32)}, null), value);
 		}
 
-		public delegate SteamAPICall_t hook_ISteamUGC_SendQueryUGCRequest(orig_ISteamUGC_SendQueryUGCRequest orig, IntPtr self, UGCQueryHandle_t handle);
 		public static event hook_ISteamUGC_SendQueryUGCRequest ISteamUGC_SendQueryUGCRequest{
 			add => HookEndpointManager.Add<hook_ISteamUGC_SendQueryUGCRequest>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SendQueryUGCRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(UGCQueryHandle_t)}, null), value);
 			remove => HookEndpointManager.Remove<hook_ISteamUGC_SendQueryUGCRequest>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamUGC_SendQueryUGCRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(IntPtr), typeof(UGCQueryHandle_t)}, null), value);

@@ -11,19 +11,19 @@ namespace On.Steamworks
     public static partial class NativeMethods
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamRemoteStorage(orig_ISteamClient_GetISteamRemoteStorage orig, nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamRemoteStorage(orig_ISteamClient_GetISteamRemoteStorage orig, nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamScreenshots(orig_ISteamClient_GetISteamScreenshots orig, nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamScreenshots(orig_ISteamClient_GetISteamScreenshots orig, nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamUGC(orig_ISteamClient_GetISteamUGC orig, nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamUGC(orig_ISteamClient_GetISteamUGC orig, nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamUser(orig_ISteamClient_GetISteamUser orig, nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamUser(orig_ISteamClient_GetISteamUser orig, nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamUserStats(orig_ISteamClient_GetISteamUserStats orig, nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamUserStats(orig_ISteamClient_GetISteamUserStats orig, nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamUtils(orig_ISteamClient_GetISteamUtils orig, nint instancePtr, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamUtils(orig_ISteamClient_GetISteamUtils orig, nint instancePtr, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamClient_GetISteamVideo(orig_ISteamClient_GetISteamVideo orig, nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint hook_ISteamClient_GetISteamVideo(orig_ISteamClient_GetISteamVideo orig, nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamClient_ReleaseUser(orig_ISteamClient_ReleaseUser orig, nint instancePtr, HSteamPipe hSteamPipe, HSteamUser hUser);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -41,13 +41,13 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate EControllerActionOrigin hook_ISteamController_GetActionOriginFromXboxOrigin(orig_ISteamController_GetActionOriginFromXboxOrigin orig, nint instancePtr, ControllerHandle_t controllerHandle, EXboxOrigin eOrigin);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamController_GetActionSetHandle(orig_ISteamController_GetActionSetHandle orig, nint instancePtr, InteropHelp.UTF8StringHandle pszActionSetName);
+        public delegate ulong hook_ISteamController_GetActionSetHandle(orig_ISteamController_GetActionSetHandle orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionSetName);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamController_GetActiveActionSetLayers(orig_ISteamController_GetActiveActionSetLayers orig, nint instancePtr, ControllerHandle_t controllerHandle, [In, Out] ControllerActionSetHandle_t[] handlesOut);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate InputAnalogActionData_t hook_ISteamController_GetAnalogActionData(orig_ISteamController_GetAnalogActionData orig, nint instancePtr, ControllerHandle_t controllerHandle, ControllerAnalogActionHandle_t analogActionHandle);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamController_GetAnalogActionHandle(orig_ISteamController_GetAnalogActionHandle orig, nint instancePtr, InteropHelp.UTF8StringHandle pszActionName);
+        public delegate ulong hook_ISteamController_GetAnalogActionHandle(orig_ISteamController_GetAnalogActionHandle orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionName);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamController_GetAnalogActionOrigins(orig_ISteamController_GetAnalogActionOrigins orig, nint instancePtr, ControllerHandle_t controllerHandle, ControllerActionSetHandle_t actionSetHandle, ControllerAnalogActionHandle_t analogActionHandle, [In, Out] EControllerActionOrigin[] originsOut);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -61,7 +61,7 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate InputDigitalActionData_t hook_ISteamController_GetDigitalActionData(orig_ISteamController_GetDigitalActionData orig, nint instancePtr, ControllerHandle_t controllerHandle, ControllerDigitalActionHandle_t digitalActionHandle);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamController_GetDigitalActionHandle(orig_ISteamController_GetDigitalActionHandle orig, nint instancePtr, InteropHelp.UTF8StringHandle pszActionName);
+        public delegate ulong hook_ISteamController_GetDigitalActionHandle(orig_ISteamController_GetDigitalActionHandle orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionName);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamController_GetDigitalActionOrigins(orig_ISteamController_GetDigitalActionOrigins orig, nint instancePtr, ControllerHandle_t controllerHandle, ControllerActionSetHandle_t actionSetHandle, ControllerDigitalActionHandle_t digitalActionHandle, [In, Out] EControllerActionOrigin[] originsOut);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -99,98 +99,66 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamController_TriggerVibration(orig_ISteamController_TriggerVibration orig, nint instancePtr, ControllerHandle_t controllerHandle, ushort usLeftSpeed, ushort usRightSpeed);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamFriends_ActivateGameOverlay(orig_ISteamFriends_ActivateGameOverlay orig, nint instancePtr, InteropHelp.UTF8StringHandle pchDialog);
+        public delegate void hook_ISteamFriends_ActivateGameOverlayInviteDialog(orig_ISteamFriends_ActivateGameOverlayInviteDialog orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamFriends_ActivateGameOverlayInviteDialog(orig_ISteamFriends_ActivateGameOverlayInviteDialog orig, nint instancePtr, CSteamID steamIDLobby);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog(orig_ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog orig, nint instancePtr, CSteamID steamIDLobby);
+        public delegate void hook_ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog(orig_ISteamFriends_ActivateGameOverlayRemotePlayTogetherInviteDialog orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamFriends_ActivateGameOverlayToStore(orig_ISteamFriends_ActivateGameOverlayToStore orig, nint instancePtr, AppId_t nAppID, EOverlayToStoreFlag eFlag);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamFriends_ActivateGameOverlayToUser(orig_ISteamFriends_ActivateGameOverlayToUser orig, nint instancePtr, InteropHelp.UTF8StringHandle pchDialog, CSteamID steamID);
+        public delegate void hook_ISteamFriends_ActivateGameOverlayToUser(orig_ISteamFriends_ActivateGameOverlayToUser orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchDialog, global::Steamworks.CSteamID steamID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamFriends_ActivateGameOverlayToWebPage(orig_ISteamFriends_ActivateGameOverlayToWebPage orig, nint instancePtr, InteropHelp.UTF8StringHandle pchURL, EActivateGameOverlayToWebPageMode eMode);
+        public delegate void hook_ISteamFriends_ActivateGameOverlayToWebPage(orig_ISteamFriends_ActivateGameOverlayToWebPage orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchURL, EActivateGameOverlayToWebPageMode eMode);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamFriends_ClearRichPresence(orig_ISteamFriends_ClearRichPresence orig, nint instancePtr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamFriends_CloseClanChatWindowInSteam(orig_ISteamFriends_CloseClanChatWindowInSteam orig, nint instancePtr, CSteamID steamIDClanChat);
+        public delegate bool hook_ISteamFriends_CloseClanChatWindowInSteam(orig_ISteamFriends_CloseClanChatWindowInSteam orig, nint instancePtr, global::Steamworks.CSteamID steamIDClanChat);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_DownloadClanActivityCounts(orig_ISteamFriends_DownloadClanActivityCounts orig, nint instancePtr, [In, Out] CSteamID[] psteamIDClans, int cClansToRequest);
+        public delegate ulong hook_ISteamFriends_DownloadClanActivityCounts(orig_ISteamFriends_DownloadClanActivityCounts orig, nint instancePtr, [In, Out] global::Steamworks.CSteamID[] psteamIDClans, int cClansToRequest);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamFriends_EnumerateFollowingList(orig_ISteamFriends_EnumerateFollowingList orig, nint instancePtr, uint unStartIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_GetChatMemberByIndex(orig_ISteamFriends_GetChatMemberByIndex orig, nint instancePtr, CSteamID steamIDClan, int iUser);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamFriends_GetClanActivityCounts(orig_ISteamFriends_GetClanActivityCounts orig, nint instancePtr, CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
+        public delegate ulong hook_ISteamFriends_GetChatMemberByIndex(orig_ISteamFriends_GetChatMemberByIndex orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan, int iUser);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamFriends_GetClanByIndex(orig_ISteamFriends_GetClanByIndex orig, nint instancePtr, int iClan);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetClanChatMemberCount(orig_ISteamFriends_GetClanChatMemberCount orig, nint instancePtr, CSteamID steamIDClan);
+        public delegate int hook_ISteamFriends_GetClanChatMemberCount(orig_ISteamFriends_GetClanChatMemberCount orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetClanChatMessage(orig_ISteamFriends_GetClanChatMessage orig, nint instancePtr, CSteamID steamIDClanChat, int iMessage, nint prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out CSteamID psteamidChatter);
+        public delegate int hook_ISteamFriends_GetClanChatMessage(orig_ISteamFriends_GetClanChatMessage orig, nint instancePtr, global::Steamworks.CSteamID steamIDClanChat, int iMessage, nint prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out global::Steamworks.CSteamID psteamidChatter);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetClanCount(orig_ISteamFriends_GetClanCount orig, nint instancePtr);
+        public delegate ulong hook_ISteamFriends_GetClanOfficerByIndex(orig_ISteamFriends_GetClanOfficerByIndex orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan, int iOfficer);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetClanName(orig_ISteamFriends_GetClanName orig, nint instancePtr, CSteamID steamIDClan);
+        public delegate int hook_ISteamFriends_GetClanOfficerCount(orig_ISteamFriends_GetClanOfficerCount orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_GetClanOfficerByIndex(orig_ISteamFriends_GetClanOfficerByIndex orig, nint instancePtr, CSteamID steamIDClan, int iOfficer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetClanOfficerCount(orig_ISteamFriends_GetClanOfficerCount orig, nint instancePtr, CSteamID steamIDClan);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_GetClanOwner(orig_ISteamFriends_GetClanOwner orig, nint instancePtr, CSteamID steamIDClan);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetClanTag(orig_ISteamFriends_GetClanTag orig, nint instancePtr, CSteamID steamIDClan);
+        public delegate ulong hook_ISteamFriends_GetClanOwner(orig_ISteamFriends_GetClanOwner orig, nint instancePtr, global::Steamworks.CSteamID steamIDClan);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamFriends_GetCoplayFriend(orig_ISteamFriends_GetCoplayFriend orig, nint instancePtr, int iCoplayFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamFriends_GetCoplayFriendCount(orig_ISteamFriends_GetCoplayFriendCount orig, nint instancePtr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_GetFollowerCount(orig_ISteamFriends_GetFollowerCount orig, nint instancePtr, CSteamID steamID);
+        public delegate ulong hook_ISteamFriends_GetFollowerCount(orig_ISteamFriends_GetFollowerCount orig, nint instancePtr, global::Steamworks.CSteamID steamID);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamFriends_GetFriendByIndex(orig_ISteamFriends_GetFriendByIndex orig, nint instancePtr, int iFriend, EFriendFlags iFriendFlags);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint hook_ISteamFriends_GetFriendCoplayGame(orig_ISteamFriends_GetFriendCoplayGame orig, nint instancePtr, CSteamID steamIDFriend);
+        public delegate uint hook_ISteamFriends_GetFriendCoplayGame(orig_ISteamFriends_GetFriendCoplayGame orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendCoplayTime(orig_ISteamFriends_GetFriendCoplayTime orig, nint instancePtr, CSteamID steamIDFriend);
+        public delegate int hook_ISteamFriends_GetFriendCoplayTime(orig_ISteamFriends_GetFriendCoplayTime orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamFriends_GetFriendCount(orig_ISteamFriends_GetFriendCount orig, nint instancePtr, EFriendFlags iFriendFlags);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendCountFromSource(orig_ISteamFriends_GetFriendCountFromSource orig, nint instancePtr, CSteamID steamIDSource);
+        public delegate ulong hook_ISteamFriends_GetFriendFromSourceByIndex(orig_ISteamFriends_GetFriendFromSourceByIndex orig, nint instancePtr, global::Steamworks.CSteamID steamIDSource, int iFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamFriends_GetFriendFromSourceByIndex(orig_ISteamFriends_GetFriendFromSourceByIndex orig, nint instancePtr, CSteamID steamIDSource, int iFriend);
+        public delegate int hook_ISteamFriends_GetFriendMessage(orig_ISteamFriends_GetFriendMessage orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend, int iMessageID, nint pvData, int cubData, out EChatEntryType peChatEntryType);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamFriends_GetFriendGamePlayed(orig_ISteamFriends_GetFriendGamePlayed orig, nint instancePtr, CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
+        public delegate nint hook_ISteamFriends_GetFriendRichPresence(orig_ISteamFriends_GetFriendRichPresence orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendMessage(orig_ISteamFriends_GetFriendMessage orig, nint instancePtr, CSteamID steamIDFriend, int iMessageID, nint pvData, int cubData, out EChatEntryType peChatEntryType);
+        public delegate nint hook_ISteamFriends_GetFriendRichPresenceKeyByIndex(orig_ISteamFriends_GetFriendRichPresenceKeyByIndex orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend, int iKey);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetFriendPersonaName(orig_ISteamFriends_GetFriendPersonaName orig, nint instancePtr, CSteamID steamIDFriend);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetFriendPersonaNameHistory(orig_ISteamFriends_GetFriendPersonaNameHistory orig, nint instancePtr, CSteamID steamIDFriend, int iPersonaName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EPersonaState hook_ISteamFriends_GetFriendPersonaState(orig_ISteamFriends_GetFriendPersonaState orig, nint instancePtr, CSteamID steamIDFriend);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EFriendRelationship hook_ISteamFriends_GetFriendRelationship(orig_ISteamFriends_GetFriendRelationship orig, nint instancePtr, CSteamID steamIDFriend);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetFriendRichPresence(orig_ISteamFriends_GetFriendRichPresence orig, nint instancePtr, CSteamID steamIDFriend, InteropHelp.UTF8StringHandle pchKey);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetFriendRichPresenceKeyByIndex(orig_ISteamFriends_GetFriendRichPresenceKeyByIndex orig, nint instancePtr, CSteamID steamIDFriend, int iKey);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendRichPresenceKeyCount(orig_ISteamFriends_GetFriendRichPresenceKeyCount orig, nint instancePtr, CSteamID steamIDFriend);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendSteamLevel(orig_ISteamFriends_GetFriendSteamLevel orig, nint instancePtr, CSteamID steamIDFriend);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendsGroupCount(orig_ISteamFriends_GetFriendsGroupCount orig, nint instancePtr);
+        public delegate int hook_ISteamFriends_GetFriendRichPresenceKeyCount(orig_ISteamFriends_GetFriendRichPresenceKeyCount orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate short hook_ISteamFriends_GetFriendsGroupIDByIndex(orig_ISteamFriends_GetFriendsGroupIDByIndex orig, nint instancePtr, int iFG);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetFriendsGroupMembersCount(orig_ISteamFriends_GetFriendsGroupMembersCount orig, nint instancePtr, FriendsGroupID_t friendsGroupID);
+        public delegate int hook_ISteamFriends_GetLargeFriendAvatar(orig_ISteamFriends_GetLargeFriendAvatar orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamFriends_GetFriendsGroupMembersList(orig_ISteamFriends_GetFriendsGroupMembersList orig, nint instancePtr, FriendsGroupID_t friendsGroupID, [In, Out] CSteamID[] pOutSteamIDMembers, int nMembersCount);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_ISteamFriends_GetFriendsGroupName(orig_ISteamFriends_GetFriendsGroupName orig, nint instancePtr, FriendsGroupID_t friendsGroupID);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetLargeFriendAvatar(orig_ISteamFriends_GetLargeFriendAvatar orig, nint instancePtr, CSteamID steamIDFriend);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamFriends_GetMediumFriendAvatar(orig_ISteamFriends_GetMediumFriendAvatar orig, nint instancePtr, CSteamID steamIDFriend);
+        public delegate int hook_ISteamFriends_GetMediumFriendAvatar(orig_ISteamFriends_GetMediumFriendAvatar orig, nint instancePtr, global::Steamworks.CSteamID steamIDFriend);
     }
 }

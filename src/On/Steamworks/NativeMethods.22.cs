@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 
 #pragma warning disable CS0626
 
@@ -89,51 +89,17 @@ namespace On.Steamworks
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate uint hook_ISteamHTTP_CreateHTTPRequest(orig_ISteamHTTP_CreateHTTPRequest orig, nint instancePtr, global::Steamworks.EHTTPMethod eHTTPRequestMethod, global::Steamworks.InteropHelp.UTF8StringHandle pchAbsoluteURL);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_DeferHTTPRequest(orig_ISteamHTTP_DeferHTTPRequest orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPDownloadProgressPct(orig_ISteamHTTP_GetHTTPDownloadProgressPct orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out float pflPercentOut);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPRequestWasTimedOut(orig_ISteamHTTP_GetHTTPRequestWasTimedOut orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out bool pbWasTimedOut);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPResponseBodyData(orig_ISteamHTTP_GetHTTPResponseBodyData orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, byte[] pBodyDataBuffer, uint unBufferSize);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPResponseBodySize(orig_ISteamHTTP_GetHTTPResponseBodySize orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out uint unBodySize);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPResponseHeaderSize(orig_ISteamHTTP_GetHTTPResponseHeaderSize orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, out uint unResponseHeaderSize);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPResponseHeaderValue(orig_ISteamHTTP_GetHTTPResponseHeaderValue orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, byte[] pHeaderValueBuffer, uint unBufferSize);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_GetHTTPStreamingResponseBodyData(orig_ISteamHTTP_GetHTTPStreamingResponseBodyData orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint cOffset, byte[] pBodyDataBuffer, uint unBufferSize);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_PrioritizeHTTPRequest(orig_ISteamHTTP_PrioritizeHTTPRequest orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_ReleaseCookieContainer(orig_ISteamHTTP_ReleaseCookieContainer orig, nint instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_ReleaseHTTPRequest(orig_ISteamHTTP_ReleaseHTTPRequest orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamHTTP_SendHTTPRequest(orig_ISteamHTTP_SendHTTPRequest orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out global::Steamworks.SteamAPICall_t pCallHandle);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamHTTP_SendHTTPRequestAndStreamResponse(orig_ISteamHTTP_SendHTTPRequestAndStreamResponse orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, out global::Steamworks.SteamAPICall_t pCallHandle);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_SetCookie(orig_ISteamHTTP_SetCookie orig, nint instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer, global::Steamworks.InteropHelp.UTF8StringHandle pchHost, global::Steamworks.InteropHelp.UTF8StringHandle pchUrl, global::Steamworks.InteropHelp.UTF8StringHandle pchCookie);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_SetHTTPRequestAbsoluteTimeoutMS(orig_ISteamHTTP_SetHTTPRequestAbsoluteTimeoutMS orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint unMilliseconds);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamHTTP_SetHTTPRequestContextValue(orig_ISteamHTTP_SetHTTPRequestContextValue orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, ulong ulContextValue);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_SetHTTPRequestCookieContainer(orig_ISteamHTTP_SetHTTPRequestCookieContainer orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.HTTPCookieContainerHandle hCookieContainer);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamHTTP_SetHTTPRequestGetOrPostParameter(orig_ISteamHTTP_SetHTTPRequestGetOrPostParameter orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchParamName, global::Steamworks.InteropHelp.UTF8StringHandle pchParamValue);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamHTTP_SetHTTPRequestHeaderValue(orig_ISteamHTTP_SetHTTPRequestHeaderValue orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderValue);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamHTTP_SetHTTPRequestNetworkActivityTimeout(orig_ISteamHTTP_SetHTTPRequestNetworkActivityTimeout orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint unTimeoutSeconds);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_SetHTTPRequestRawPostBody(orig_ISteamHTTP_SetHTTPRequestRawPostBody orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchContentType, byte[] pubBody, uint unBodyLen);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_SetHTTPRequestRequiresVerifiedCertificate(orig_ISteamHTTP_SetHTTPRequestRequiresVerifiedCertificate orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, bool bRequireVerifiedCertificate);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamHTTP_SetHTTPRequestUserAgentInfo(orig_ISteamHTTP_SetHTTPRequestUserAgentInfo orig, nint instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchUserAgentInfo);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate void hook_ISteamInput_ActivateActionSet(orig_ISteamInput_ActivateActionSet orig, nint instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetHandle);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -154,8 +120,6 @@ namespace On.Steamworks
 		public delegate ulong hook_ISteamInput_GetAnalogActionHandle(orig_ISteamInput_GetAnalogActionHandle orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionName);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate int hook_ISteamInput_GetAnalogActionOrigins(orig_ISteamInput_GetAnalogActionOrigins orig, nint instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetHandle, global::Steamworks.InputAnalogActionHandle_t analogActionHandle, [In, Out] global::Steamworks.EInputActionOrigin[] originsOut);
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamInput_GetConnectedControllers(orig_ISteamInput_GetConnectedControllers orig, nint instancePtr, [In, Out] global::Steamworks.InputHandle_t[] handlesOut);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public delegate ulong hook_ISteamInput_GetControllerForGamepadIndex(orig_ISteamInput_GetControllerForGamepadIndex orig, nint instancePtr, int nIndex);
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]

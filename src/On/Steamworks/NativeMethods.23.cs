@@ -7,11 +7,7 @@ namespace On.Steamworks {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate nint hook_ISteamInput_GetStringForXboxOrigin(NativeMethods.orig_ISteamInput_GetStringForXboxOrigin orig, nint instancePtr, global::Steamworks.EXboxOrigin eOrigin);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamInput_Init(NativeMethods.orig_ISteamInput_Init orig, nint instancePtr);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamInput_RunFrame(NativeMethods.orig_ISteamInput_RunFrame orig, nint instancePtr);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ISteamInput_SetLEDColor(NativeMethods.orig_ISteamInput_SetLEDColor orig, nint instancePtr, global::Steamworks.InputHandle_t inputHandle, byte nColorR, byte nColorG, byte nColorB, uint nFlags);
@@ -19,8 +15,6 @@ namespace On.Steamworks {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ISteamInput_ShowBindingPanel(NativeMethods.orig_ISteamInput_ShowBindingPanel orig, nint instancePtr, global::Steamworks.InputHandle_t inputHandle);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamInput_Shutdown(NativeMethods.orig_ISteamInput_Shutdown orig, nint instancePtr);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ISteamInput_StopAnalogActionMomentum(NativeMethods.orig_ISteamInput_StopAnalogActionMomentum orig, nint instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputAnalogActionHandle_t eAction);
@@ -199,29 +193,13 @@ namespace On.Steamworks {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_ISteamMatchmakingServers_ServerRules(NativeMethods.orig_ISteamMatchmakingServers_ServerRules orig, nint instancePtr, uint unIP, ushort usPort, nint pRequestServersResponse);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_ISteamMatchmaking_AddFavoriteGame(NativeMethods.orig_ISteamMatchmaking_AddFavoriteGame orig, nint instancePtr, global::Steamworks.AppId_t nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListDistanceFilter(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListDistanceFilter orig, nint instancePtr, global::Steamworks.ELobbyDistanceFilter eLobbyDistanceFilter);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListFilterSlotsAvailable(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListFilterSlotsAvailable orig, nint instancePtr, int nSlotsAvailable);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListNearValueFilter(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListNearValueFilter orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToBeCloseTo);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListNumericalFilter(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListNumericalFilter orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToMatch, global::Steamworks.ELobbyComparison eComparisonType);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListResultCountFilter(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListResultCountFilter orig, nint instancePtr, int cMaxResults);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamMatchmaking_AddRequestLobbyListStringFilter(NativeMethods.orig_ISteamMatchmaking_AddRequestLobbyListStringFilter orig, nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, global::Steamworks.InteropHelp.UTF8StringHandle pchValueToMatch, global::Steamworks.ELobbyComparison eComparisonType);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamMatchmaking_CreateLobby(NativeMethods.orig_ISteamMatchmaking_CreateLobby orig, nint instancePtr, global::Steamworks.ELobbyType eLobbyType, int cMaxMembers);
@@ -229,8 +207,6 @@ namespace On.Steamworks {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ISteamMatchmaking_DeleteLobbyData(NativeMethods.orig_ISteamMatchmaking_DeleteLobbyData orig, nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamMatchmaking_GetFavoriteGame(NativeMethods.orig_ISteamMatchmaking_GetFavoriteGame orig, nint instancePtr, int iGame, out global::Steamworks.AppId_t pnAppID, out uint pnIP, out ushort pnConnPort, out ushort pnQueryPort, out uint punFlags, out uint pRTime32LastPlayedOnServer);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_ISteamMatchmaking_GetFavoriteGameCount(NativeMethods.orig_ISteamMatchmaking_GetFavoriteGameCount orig, nint instancePtr);

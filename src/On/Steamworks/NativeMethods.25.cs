@@ -5,7 +5,7 @@ using global::MonoMod.RuntimeDetour;
 using global::MonoMod.Utils;
 using global::Steamworks;
 using System.ComponentModel;
-using global::Steamworks.InteropHelp;
+using static global::Steamworks.InteropHelp;
 using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Runtime.InteropServices;
@@ -26,32 +26,16 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_GetQueryFirstUGCKeyValueTag(orig_ISteamUGC_GetQueryFirstUGCKeyValueTag orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, UTF8StringHandle pchKey, IntPtr pchValue, uint cchValueSize);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_GetQueryUGCAdditionalPreview(orig_ISteamUGC_GetQueryUGCAdditionalPreview orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, uint previewIndex, IntPtr pchURLOrVideoID, uint cchURLSize, IntPtr pchOriginalFileName, uint cchOriginalFileNameSize, out global::Steamworks.EItemPreviewType pPreviewType);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_GetQueryUGCChildren(orig_ISteamUGC_GetQueryUGCChildren orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, [In] [Out] global::Steamworks.PublishedFileId_t[] pvecPublishedFileID, uint cMaxEntries);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_GetQueryUGCKeyValueTag(orig_ISteamUGC_GetQueryUGCKeyValueTag orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, uint keyValueTagIndex, IntPtr pchKey, uint cchKeySize, IntPtr pchValue, uint cchValueSize);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_GetQueryUGCMetadata(orig_ISteamUGC_GetQueryUGCMetadata orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, IntPtr pchMetadata, uint cchMetadatasize);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint hook_ISteamUGC_GetQueryUGCNumAdditionalPreviews(orig_ISteamUGC_GetQueryUGCNumAdditionalPreviews orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint hook_ISteamUGC_GetQueryUGCNumKeyValueTags(orig_ISteamUGC_GetQueryUGCNumKeyValueTags orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_GetQueryUGCPreviewURL(orig_ISteamUGC_GetQueryUGCPreviewURL orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, IntPtr pchURL, uint cchURLSize);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_GetQueryUGCResult(orig_ISteamUGC_GetQueryUGCResult orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, out global::Steamworks.SteamUGCDetails_t pDetails);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_GetQueryUGCStatistic(orig_ISteamUGC_GetQueryUGCStatistic orig, IntPtr instancePtr, global::Steamworks.UGCQueryHandle_t handle, uint index, global::Steamworks.EItemStatistic eStatType, out ulong pStatValue);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate uint hook_ISteamUGC_GetSubscribedItems(orig_ISteamUGC_GetSubscribedItems orig, IntPtr instancePtr, [In] [Out] global::Steamworks.PublishedFileId_t[] pvecPublishedFileID, uint cMaxEntries);

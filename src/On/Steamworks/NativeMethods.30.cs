@@ -59,27 +59,9 @@ namespace On.Steamworks
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_ISteamMatchmakingServers_ServerRules(nint instancePtr, uint unIP, ushort usPort, nint pRequestServersResponse);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_ISteamMatchmaking_AddFavoriteGame(nint instancePtr, global::Steamworks.AppId_t nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags, uint rTime32LastPlayedOnServer);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListCompatibleMembersFilter(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListDistanceFilter(nint instancePtr, global::Steamworks.ELobbyDistanceFilter eLobbyDistanceFilter);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListFilterSlotsAvailable(nint instancePtr, int nSlotsAvailable);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListNearValueFilter(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToBeCloseTo);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListNumericalFilter(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, int nValueToMatch, global::Steamworks.ELobbyComparison eComparisonType);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListResultCountFilter(nint instancePtr, int cMaxResults);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_AddRequestLobbyListStringFilter(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKeyToMatch, global::Steamworks.InteropHelp.UTF8StringHandle pchValueToMatch, global::Steamworks.ELobbyComparison eComparisonType);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamMatchmaking_CreateLobby(nint instancePtr, global::Steamworks.ELobbyType eLobbyType, int cMaxMembers);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ISteamMatchmaking_DeleteLobbyData(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamMatchmaking_GetFavoriteGame(nint instancePtr, int iGame, out global::Steamworks.AppId_t pnAppID, out uint pnIP, out ushort pnConnPort, out ushort pnQueryPort, out uint punFlags, out uint pRTime32LastPlayedOnServer);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_ISteamMatchmaking_GetFavoriteGameCount(nint instancePtr);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -88,10 +70,6 @@ namespace On.Steamworks
         public delegate int orig_ISteamMatchmaking_GetLobbyChatEntry(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, int iChatID, out global::Steamworks.CSteamID pSteamIDUser, byte[] pvData, int cubData, out global::Steamworks.EChatEntryType peChatEntryType);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate nint orig_ISteamMatchmaking_GetLobbyData(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamMatchmaking_GetLobbyDataByIndex(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, int iLobbyData, nint pchKey, int cchKeyBufferSize, nint pchValue, int cchValueBufferSize);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_ISteamMatchmaking_GetLobbyDataCount(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ISteamMatchmaking_GetLobbyGameServer(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, out uint punGameServerIP, out ushort punGameServerPort, out global::Steamworks.CSteamID psteamIDGameServer);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -103,15 +81,7 @@ namespace On.Steamworks
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamMatchmaking_GetLobbyOwner(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_ISteamMatchmaking_GetNumLobbyMembers(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamMatchmaking_InviteUserToLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDInvitee);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamMatchmaking_JoinLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ISteamMatchmaking_LeaveLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamMatchmaking_RemoveFavoriteGame(nint instancePtr, global::Steamworks.AppId_t nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ISteamMatchmaking_RequestLobbyData(nint instancePtr, global::Steamworks.CSteamID steamIDLobby);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -120,8 +90,6 @@ namespace On.Steamworks
         public delegate bool orig_ISteamMatchmaking_SendLobbyChatMsg(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, byte[] pvMsgBody, int cubMsgBody);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ISteamMatchmaking_SetLinkedLobby(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDLobbyDependent);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamMatchmaking_SetLobbyData(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ISteamMatchmaking_SetLobbyGameServer(nint instancePtr, global::Steamworks.CSteamID steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.CSteamID steamIDGameServer);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -216,12 +184,6 @@ namespace On.Steamworks
         public delegate void orig_ISteamMusic_PlayPrevious(nint instancePtr);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ISteamMusic_SetVolume(nint instancePtr, float flVolume);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Steamworks.EResult orig_ISteamNetworkingSockets_AcceptConnection(nint instancePtr, global::Steamworks.HSteamNetConnection hConn);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworkingSockets_CloseConnection(nint instancePtr, global::Steamworks.HSteamNetConnection hPeer, int nReason, global::Steamworks.InteropHelp.UTF8StringHandle pszDebug, bool bEnableLinger);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworkingSockets_CloseListenSocket(nint instancePtr, global::Steamworks.HSteamListenSocket hSocket);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate uint orig_ISteamNetworkingSockets_ConnectByIPAddress(nint instancePtr, ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

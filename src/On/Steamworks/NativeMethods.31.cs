@@ -44,8 +44,6 @@ namespace On.Steamworks {
 		/// caller's variables.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_CreateSocketPair(nint instancePtr, out global::Steamworks.HSteamNetConnection pOutConnection1, out global::Steamworks.HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_DestroyPollGroup(nint instancePtr, global::Steamworks.HSteamNetPollGroup hPollGroup);
 		/// <summary>
 		/// The parsed ticket is an out struct while the result is a plain int, so success has to be
@@ -57,8 +55,6 @@ namespace On.Steamworks {
 		/// Reports its outcome as an EResult rather than bool, so a hook that short-circuits must
 		/// choose a specific result code to hand back.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Steamworks.EResult orig_ISteamNetworkingSockets_FlushMessagesOnConnection(nint instancePtr, global::Steamworks.HSteamNetConnection hConn);
 		/// <summary>
 		/// Shares its ESteamNetworkingAvailability return type with InitAuthentication, so both
 		/// report readiness in the same value space, here with extra details in an out struct.
@@ -72,26 +68,18 @@ namespace On.Steamworks {
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_GetCertificateRequest(nint instancePtr, out int pcbBlob, nint pBlob, out global::Steamworks.SteamNetworkingErrMsg errMsg);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_GetConnectionInfo(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, out global::Steamworks.SteamNetConnectionInfo_t pInfo);
 		/// <summary>
 		/// pszName is a caller-owned native buffer bounded by nMaxLen; a hook that fills the buffer
 		/// itself must write no more than nMaxLen bytes.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_GetConnectionName(nint instancePtr, global::Steamworks.HSteamNetConnection hPeer, nint pszName, int nMaxLen);
 		/// <summary>
 		/// User data is a 64-bit value tied to a connection handle; SetConnectionUserData writes
 		/// the same long that this call reads back.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate long orig_ISteamNetworkingSockets_GetConnectionUserData(nint instancePtr, global::Steamworks.HSteamNetConnection hPeer);
 		/// <summary>
 		/// Writes text into the caller's pszBuf of cbBuf bytes and returns an int rather than bool,
 		/// so a hook that fakes the output must also fake a consistent return value.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_ISteamNetworkingSockets_GetDetailedConnectionStatus(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, nint pszBuf, int cbBuf);
 		/// <summary>
 		/// Combines an out login struct and an out size with a raw blob pointer, so the size and
 		/// the bytes at pBlob have to agree for the caller to read them correctly.
@@ -105,20 +93,12 @@ namespace On.Steamworks {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate ushort orig_ISteamNetworkingSockets_GetHostedDedicatedServerPort(nint instancePtr);
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_GetIdentity(nint instancePtr, out global::Steamworks.SteamNetworkingIdentity pIdentity);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_GetListenSocketAddress(nint instancePtr, global::Steamworks.HSteamListenSocket hSocket, out global::Steamworks.SteamNetworkingIPAddr address);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_GetQuickConnectionStatus(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, out global::Steamworks.SteamNetworkingQuickConnectionStatus pStats);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Steamworks.ESteamNetworkingAvailability orig_ISteamNetworkingSockets_InitAuthentication(nint instancePtr);
 		/// <summary>
 		/// ppOutMessages receives up to nMaxMessages native message pointers and the int return
 		/// says how many slots were filled; the receiver takes responsibility for releasing each
 		/// returned message.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_ISteamNetworkingSockets_ReceiveMessagesOnConnection(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] nint[] ppOutMessages, int nMaxMessages);
 		/// <summary>
 		/// Same contract as the per-connection receive, but it drains every connection assigned to
 		/// the poll group, which is why the handle type differs.
@@ -137,14 +117,10 @@ namespace On.Steamworks {
 		/// pData points to cbData bytes and is not copied by marshaling; pOutMessageNumber must be
 		/// assigned even when a hook rejects the send instead of calling through.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Steamworks.EResult orig_ISteamNetworkingSockets_SendMessageToConnection(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, nint pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
 		/// <summary>
 		/// nMessages counts the entries in pMessages, and pOutMessageNumberOrResult gets one slot
 		/// per message, so both arrays must hold at least nMessages elements.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ISteamNetworkingSockets_SendMessages(nint instancePtr, int nMessages, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] global::Steamworks.SteamNetworkingMessage_t[] pMessages, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] long[] pOutMessageNumberOrResult);
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_SetCertificate(nint instancePtr, nint pCertificate, int cbCertificate, out global::Steamworks.SteamNetworkingErrMsg errMsg);
 		/// <summary>
@@ -152,11 +128,7 @@ namespace On.Steamworks {
 		/// as a managed string, so a hook reading it works with the handle rather than text.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ISteamNetworkingSockets_SetConnectionName(nint instancePtr, global::Steamworks.HSteamNetConnection hPeer, global::Steamworks.InteropHelp.UTF8StringHandle pszName);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_SetConnectionPollGroup(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, global::Steamworks.HSteamNetPollGroup hPollGroup);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_ISteamNetworkingSockets_SetConnectionUserData(nint instancePtr, global::Steamworks.HSteamNetConnection hPeer, long nUserData);
 		/// <summary>
 		/// Returns a pointer to a native message whose buffer holds cbAllocateBuffer bytes; the
 		/// managed side receives only the address.

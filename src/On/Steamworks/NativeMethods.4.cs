@@ -126,8 +126,8 @@ namespace On.Steamworks {
 
 		public static event hook_ISteamFriends_SetPersonaName ISteamFriends_SetPersonaName
 			{
-			add => HookEndpointManager.Add<hook_ISteamFriends_SetPersonaName>( typeof( global::Steamworks.NativeMethods ).GetMethod( "ISteamFriends_SetPersonaName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof( IntPtr ), typeof( InteropHelp.UTF8StringHandle ) }, null ), value );
-			remove => HookEndpointManager.Remove<hook_ISteamFriends_SetPersonaName>( typeof( global::Steamworks.NativeMethods ).GetMethod( "ISteamFriends_SetPersonaName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof( IntPtr ), typeof( InteropHelp.UTF8StringHandle ) }, null ), value );
+			add => HookEndpointManager.Add<hook_ISteamFriends_SetPersonaName>( typeof( global::Steamworks.NativeMethods ).GetMethod( "ISteamFriends_SetPersonaName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof( IntPtr ), typeof( global::Steamworks.InteropHelp.UTF8StringHandle ) }, null ), value );
+			remove => HookEndpointManager.Remove<hook_ISteamFriends_SetPersonaName>( typeof( global::Steamworks.NativeMethods ).GetMethod( "ISteamFriends_SetPersonaName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof( IntPtr ), typeof( global::Steamworks.InteropHelp.UTF8StringHandle ) }, null ), value );
 			}
 
 		public static event hook_ISteamFriends_GetPersonaState ISteamFriends_GetPersonaState

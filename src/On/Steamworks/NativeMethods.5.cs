@@ -98,7 +98,6 @@ namespace On.Steamworks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ISteamFriends_GetFriendsGroupCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendsGroupCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
-        public delegate global::Steamworks.FriendsGroupID_t hook_ISteamFriends_GetFriendsGroupIDByIndex(orig_ISteamFriends_GetFriendsGroupIDByIndex orig, global::System.IntPtr instancePtr, int iFG);
         public static event hook_ISteamFriends_GetFriendsGroupIDByIndex ISteamFriends_GetFriendsGroupIDByIndex
         {
             add
@@ -170,7 +169,6 @@ namespace On.Steamworks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ISteamFriends_GetClanCount>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetClanCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr) }, null), value);
             }
         }
-        public delegate global::Steamworks.CSteamID hook_ISteamFriends_GetClanByIndex(orig_ISteamFriends_GetClanByIndex orig, global::System.IntPtr instancePtr, int iClan);
         public static event hook_ISteamFriends_GetClanByIndex ISteamFriends_GetClanByIndex
         {
             add
@@ -218,7 +216,6 @@ namespace On.Steamworks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ISteamFriends_GetClanActivityCounts>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetClanActivityCounts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.CSteamID), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
         }
-        public delegate global::Steamworks.SteamAPICall_t hook_ISteamFriends_DownloadClanActivityCounts(orig_ISteamFriends_DownloadClanActivityCounts orig, global::System.IntPtr instancePtr, global::Steamworks.CSteamID[] psteamIDClans, int cClansToRequest);
         public static event hook_ISteamFriends_DownloadClanActivityCounts ISteamFriends_DownloadClanActivityCounts
         {
             add
@@ -242,7 +239,6 @@ namespace On.Steamworks
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ISteamFriends_GetFriendCountFromSource>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamFriends_GetFriendCountFromSource", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
-        public delegate global::Steamworks.CSteamID hook_ISteamFriends_GetFriendFromSourceByIndex(orig_ISteamFriends_GetFriendFromSourceByIndex orig, global::System.IntPtr instancePtr, global::Steamworks.CSteamID steamIDSource, int iFriend);
         public static event hook_ISteamFriends_GetFriendFromSourceByIndex ISteamFriends_GetFriendFromSourceByIndex
         {
             add

@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Collections.Generic;
 using MonoMod.RuntimeDetour.HookGen;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 
 namespace On.Steamworks {
     public static partial class NativeMethods {
@@ -177,7 +177,6 @@ namespace On.Steamworks {
 			}
 		}
     
-		public delegate HTTPCookieContainerHandle hook_ISteamHTTP_CreateCookieContainer(orig_ISteamHTTP_CreateCookieContainer orig, IntPtr instancePtr, bool bAllowResponsesToModify);
 		public static event hook_ISteamHTTP_CreateCookieContainer ISteamHTTP_CreateCookieContainer
 		{
 			add {
@@ -381,7 +380,6 @@ namespace On.Steamworks {
 			}
 		}
     
-		public delegate InputActionSetHandle_t hook_ISteamInput_GetActionSetHandle(orig_ISteamInput_GetActionSetHandle orig, IntPtr instancePtr, UTF8StringHandle pszActionSetName);
 		public static event hook_ISteamInput_GetActionSetHandle ISteamInput_GetActionSetHandle
 		{
 			add {

@@ -2,7 +2,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Reflection;
 using Steamworks;
-using Steamworks.InteropHelp;
+using static Steamworks.InteropHelp;
 
 namespace On.Steamworks
 {

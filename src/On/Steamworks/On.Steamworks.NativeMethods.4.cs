@@ -5,8 +5,6 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Steamworks {
     public static partial class NativeMethods {
-        public delegate void orig_ISteamNetworking_GetMaxPacketSize(global::System.IntPtr self, global::Steamworks.SNetSocket_t hSocket);
-        public delegate void hook_ISteamNetworking_GetMaxPacketSize(orig_ISteamNetworking_GetMaxPacketSize orig, global::System.IntPtr self, global::Steamworks.SNetSocket_t hSocket);
         public static event hook_ISteamNetworking_GetMaxPacketSize ISteamNetworking_GetMaxPacketSize {
             add {
                 HookEndpointManager.Add<hook_ISteamNetworking_GetMaxPacketSize>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworking_GetMaxPacketSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SNetSocket_t) }, null), value);
@@ -16,8 +14,6 @@ namespace On.Steamworks {
             }
         }
 
-        public delegate global::Steamworks.HSteamListenSocket orig_ISteamNetworkingSockets_CreateListenSocketIP(global::System.IntPtr self, ref global::Steamworks.SteamNetworkingIPAddr localAddress, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
-        public delegate global::Steamworks.HSteamListenSocket hook_ISteamNetworkingSockets_CreateListenSocketIP(orig_ISteamNetworkingSockets_CreateListenSocketIP orig, global::System.IntPtr self, ref global::Steamworks.SteamNetworkingIPAddr localAddress, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
         public static event hook_ISteamNetworkingSockets_CreateListenSocketIP ISteamNetworkingSockets_CreateListenSocketIP {
             add {
                 HookEndpointManager.Add<hook_ISteamNetworkingSockets_CreateListenSocketIP>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingSockets_CreateListenSocketIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(global::Steamworks.SteamNetworkingConfigValue_t[]) }, null), value);
@@ -27,8 +23,6 @@ namespace On.Steamworks {
             }
         }
 
-        public delegate global::Steamworks.HSteamNetConnection orig_ISteamNetworkingSockets_ConnectByIPAddress(global::System.IntPtr self, ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
-        public delegate global::Steamworks.HSteamNetConnection hook_ISteamNetworkingSockets_ConnectByIPAddress(orig_ISteamNetworkingSockets_ConnectByIPAddress orig, global::System.IntPtr self, ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
         public static event hook_ISteamNetworkingSockets_ConnectByIPAddress ISteamNetworkingSockets_ConnectByIPAddress {
             add {
                 HookEndpointManager.Add<hook_ISteamNetworkingSockets_ConnectByIPAddress>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingSockets_ConnectByIPAddress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(global::Steamworks.SteamNetworkingConfigValue_t[]) }, null), value);
@@ -38,8 +32,6 @@ namespace On.Steamworks {
             }
         }
 
-        public delegate global::Steamworks.HSteamListenSocket orig_ISteamNetworkingSockets_CreateListenSocketP2P(global::System.IntPtr self, int nLocalVirtualPort, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
-        public delegate global::Steamworks.HSteamListenSocket hook_ISteamNetworkingSockets_CreateListenSocketP2P(orig_ISteamNetworkingSockets_CreateListenSocketP2P orig, global::System.IntPtr self, int nLocalVirtualPort, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
         public static event hook_ISteamNetworkingSockets_CreateListenSocketP2P ISteamNetworkingSockets_CreateListenSocketP2P {
             add {
                 HookEndpointManager.Add<hook_ISteamNetworkingSockets_CreateListenSocketP2P>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingSockets_CreateListenSocketP2P", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IntPtr), typeof(int), typeof(int), typeof(global::Steamworks.SteamNetworkingConfigValue_t[]) }, null), value);
@@ -49,8 +41,6 @@ namespace On.Steamworks {
             }
         }
 
-        public delegate global::Steamworks.HSteamNetConnection orig_ISteamNetworkingSockets_ConnectP2P(global::System.IntPtr self, ref global::Steamworks.SteamNetworkingIdentity identityRemote, int nRemoteVirtualPort, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
-        public delegate global::Steamworks.HSteamNetConnection hook_ISteamNetworkingSockets_ConnectP2P(orig_ISteamNetworkingSockets_ConnectP2P orig, global::System.IntPtr self, ref global::Steamworks.SteamNetworkingIdentity identityRemote, int nRemoteVirtualPort, int nOptions, global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
         public static event hook_ISteamNetworkingSockets_ConnectP2P ISteamNetworkingSockets_ConnectP2P {
             add {
                 HookEndpointManager.Add<hook_ISteamNetworkingSockets_ConnectP2P>(typeof(global::Steamworks.NativeMethods).GetMethod("ISteamNetworkingSockets_ConnectP2P", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IntPtr), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(global::Steamworks.SteamNetworkingConfigValue_t[]) }, null), value);

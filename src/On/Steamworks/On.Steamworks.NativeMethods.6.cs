@@ -4,11 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace On.Steamworks {
     public static partial class NativeMethods {
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamMatchmaking_GetLobbyDataByIndex(orig_ISteamMatchmaking_GetLobbyDataByIndex orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby, int iLobbyData, IntPtr pchKey, int cchKeyBufferSize, IntPtr pchValue, int cchValueBufferSize);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamMatchmaking_GetLobbyDataCount(orig_ISteamMatchmaking_GetLobbyDataCount orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamMatchmaking_GetLobbyGameServer(orig_ISteamMatchmaking_GetLobbyGameServer orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby, out uint punGameServerIP, out ushort punGameServerPort, out global::Steamworks.CSteamID psteamIDGameServer);
@@ -25,20 +21,12 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ulong hook_ISteamMatchmaking_GetLobbyOwner(orig_ISteamMatchmaking_GetLobbyOwner orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamMatchmaking_GetNumLobbyMembers(orig_ISteamMatchmaking_GetNumLobbyMembers orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamMatchmaking_InviteUserToLobby(orig_ISteamMatchmaking_InviteUserToLobby orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDInvitee);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ulong hook_ISteamMatchmaking_JoinLobby(orig_ISteamMatchmaking_JoinLobby orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ISteamMatchmaking_LeaveLobby(orig_ISteamMatchmaking_LeaveLobby orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamMatchmaking_RemoveFavoriteGame(orig_ISteamMatchmaking_RemoveFavoriteGame orig, IntPtr instancePtr, global::Steamworks.AppId_t nAppID, uint nIP, ushort nConnPort, ushort nQueryPort, uint unFlags);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamMatchmaking_RequestLobbyData(orig_ISteamMatchmaking_RequestLobbyData orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby);
@@ -52,8 +40,6 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamMatchmaking_SetLinkedLobby(orig_ISteamMatchmaking_SetLinkedLobby orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDLobbyDependent);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamMatchmaking_SetLobbyData(orig_ISteamMatchmaking_SetLobbyData orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ISteamMatchmaking_SetLobbyGameServer(orig_ISteamMatchmaking_SetLobbyGameServer orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.CSteamID steamIDGameServer);
@@ -196,14 +182,8 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ISteamMusic_SetVolume(orig_ISteamMusic_SetVolume orig, IntPtr instancePtr, float flVolume);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Steamworks.EResult hook_ISteamNetworkingSockets_AcceptConnection(orig_ISteamNetworkingSockets_AcceptConnection orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hConn);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_CloseConnection(orig_ISteamNetworkingSockets_CloseConnection orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hPeer, int nReason, global::Steamworks.InteropHelp.UTF8StringHandle pszDebug, bool bEnableLinger);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_CloseListenSocket(orig_ISteamNetworkingSockets_CloseListenSocket orig, IntPtr instancePtr, global::Steamworks.HSteamListenSocket hSocket);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_ISteamNetworkingSockets_ConnectByIPAddress(orig_ISteamNetworkingSockets_ConnectByIPAddress orig, IntPtr instancePtr, ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, [Out, In] global::Steamworks.SteamNetworkingConfigValue_t[] pOptions);
@@ -229,8 +209,6 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_ISteamNetworkingSockets_CreatePollGroup(orig_ISteamNetworkingSockets_CreatePollGroup orig, IntPtr instancePtr);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_CreateSocketPair(orig_ISteamNetworkingSockets_CreateSocketPair orig, IntPtr instancePtr, out global::Steamworks.HSteamNetConnection pOutConnection1, out global::Steamworks.HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamNetworkingSockets_DestroyPollGroup(orig_ISteamNetworkingSockets_DestroyPollGroup orig, IntPtr instancePtr, global::Steamworks.HSteamNetPollGroup hPollGroup);
@@ -238,8 +216,6 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int hook_ISteamNetworkingSockets_FindRelayAuthTicketForServer(orig_ISteamNetworkingSockets_FindRelayAuthTicketForServer orig, IntPtr instancePtr, ref global::Steamworks.SteamNetworkingIdentity identityGameServer, int nVirtualPort, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::Steamworks.EResult hook_ISteamNetworkingSockets_FlushMessagesOnConnection(orig_ISteamNetworkingSockets_FlushMessagesOnConnection orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hConn);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Steamworks.ESteamNetworkingAvailability hook_ISteamNetworkingSockets_GetAuthenticationStatus(orig_ISteamNetworkingSockets_GetAuthenticationStatus orig, IntPtr instancePtr, out global::Steamworks.SteamNetAuthenticationStatus_t pDetails);
@@ -247,17 +223,9 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_ISteamNetworkingSockets_GetCertificateRequest(orig_ISteamNetworkingSockets_GetCertificateRequest orig, IntPtr instancePtr, out int pcbBlob, IntPtr pBlob, out global::Steamworks.SteamNetworkingErrMsg errMsg);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_GetConnectionInfo(orig_ISteamNetworkingSockets_GetConnectionInfo orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hConn, out global::Steamworks.SteamNetConnectionInfo_t pInfo);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_GetConnectionName(orig_ISteamNetworkingSockets_GetConnectionName orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hPeer, IntPtr pszName, int nMaxLen);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate long hook_ISteamNetworkingSockets_GetConnectionUserData(orig_ISteamNetworkingSockets_GetConnectionUserData orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hPeer);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_ISteamNetworkingSockets_GetDetailedConnectionStatus(orig_ISteamNetworkingSockets_GetDetailedConnectionStatus orig, IntPtr instancePtr, global::Steamworks.HSteamNetConnection hConn, IntPtr pszBuf, int cbBuf);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Steamworks.EResult hook_ISteamNetworkingSockets_GetGameCoordinatorServerLogin(orig_ISteamNetworkingSockets_GetGameCoordinatorServerLogin orig, IntPtr instancePtr, out global::Steamworks.SteamDatagramGameCoordinatorServerLogin pLoginInfo, out int pcbSignedBlob, IntPtr pBlob);
@@ -271,10 +239,6 @@ namespace On.Steamworks {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate ushort hook_ISteamNetworkingSockets_GetHostedDedicatedServerPort(orig_ISteamNetworkingSockets_GetHostedDedicatedServerPort orig, IntPtr instancePtr);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_GetIdentity(orig_ISteamNetworkingSockets_GetIdentity orig, IntPtr instancePtr, out global::Steamworks.SteamNetworkingIdentity pIdentity);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ISteamNetworkingSockets_GetListenSocketAddress(orig_ISteamNetworkingSockets_GetListenSocketAddress orig, IntPtr instancePtr, global::Steamworks.HSteamListenSocket hSocket, out global::Steamworks.SteamNetworkingIPAddr address);
     }
 }

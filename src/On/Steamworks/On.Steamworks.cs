@@ -152,8 +152,8 @@ namespace On.Steamworks {
         public delegate void orig_AddRequestLobbyListCompatibleMembersFilter(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#AddRequestLobbyListCompatibleMembersFilter.</summary>
         public static event hook_AddRequestLobbyListCompatibleMembersFilter AddRequestLobbyListCompatibleMembersFilter {
-            add => HookEndpointManager.Add<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_AddRequestLobbyListCompatibleMembersFilter>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("AddRequestLobbyListCompatibleMembersFilter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyByIndex.</summary>
         /// <param name="orig">The original method.</param>
@@ -188,8 +188,8 @@ namespace On.Steamworks {
         public delegate global::Steamworks.SteamAPICall_t orig_JoinLobby(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#JoinLobby.</summary>
         public static event hook_JoinLobby JoinLobby {
-            add => HookEndpointManager.Add<hook_JoinLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("JoinLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_JoinLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("JoinLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_JoinLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("JoinLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_JoinLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("JoinLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.LeaveLobby.</summary>
         /// <param name="orig">The original method.</param>
@@ -200,8 +200,8 @@ namespace On.Steamworks {
         public delegate void orig_LeaveLobby(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#LeaveLobby.</summary>
         public static event hook_LeaveLobby LeaveLobby {
-            add => HookEndpointManager.Add<hook_LeaveLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("LeaveLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_LeaveLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("LeaveLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_LeaveLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("LeaveLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_LeaveLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("LeaveLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.InviteUserToLobby.</summary>
         /// <param name="orig">The original method.</param>
@@ -212,8 +212,8 @@ namespace On.Steamworks {
         public delegate bool orig_InviteUserToLobby(global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDInvitee);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#InviteUserToLobby.</summary>
         public static event hook_InviteUserToLobby InviteUserToLobby {
-            add => HookEndpointManager.Add<hook_InviteUserToLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("InviteUserToLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_InviteUserToLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("InviteUserToLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_InviteUserToLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("InviteUserToLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_InviteUserToLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("InviteUserToLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetNumLobbyMembers.</summary>
         /// <param name="orig">The original method.</param>
@@ -224,8 +224,8 @@ namespace On.Steamworks {
         public delegate int orig_GetNumLobbyMembers(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetNumLobbyMembers.</summary>
         public static event hook_GetNumLobbyMembers GetNumLobbyMembers {
-            add => HookEndpointManager.Add<hook_GetNumLobbyMembers>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetNumLobbyMembers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetNumLobbyMembers>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetNumLobbyMembers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_GetNumLobbyMembers>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetNumLobbyMembers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetNumLobbyMembers>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetNumLobbyMembers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyMemberByIndex.</summary>
         /// <param name="orig">The original method.</param>
@@ -236,8 +236,8 @@ namespace On.Steamworks {
         public delegate global::Steamworks.CSteamID orig_GetLobbyMemberByIndex(global::Steamworks.CSteamID steamIDLobby, int iMember);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyMemberByIndex.</summary>
         public static event hook_GetLobbyMemberByIndex GetLobbyMemberByIndex {
-            add => HookEndpointManager.Add<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyMemberByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyData.</summary>
         /// <param name="orig">The original method.</param>
@@ -248,8 +248,8 @@ namespace On.Steamworks {
         public delegate string orig_GetLobbyData(global::Steamworks.CSteamID steamIDLobby, string pchKey);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyData.</summary>
         public static event hook_GetLobbyData GetLobbyData {
-            add => HookEndpointManager.Add<hook_GetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyData.</summary>
         /// <param name="orig">The original method.</param>
@@ -260,8 +260,8 @@ namespace On.Steamworks {
         public delegate bool orig_SetLobbyData(global::Steamworks.CSteamID steamIDLobby, string pchKey, string pchValue);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyData.</summary>
         public static event hook_SetLobbyData SetLobbyData {
-            add => HookEndpointManager.Add<hook_SetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string), typeof(string) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyDataCount.</summary>
         /// <param name="orig">The original method.</param>
@@ -272,8 +272,8 @@ namespace On.Steamworks {
         public delegate int orig_GetLobbyDataCount(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyDataCount.</summary>
         public static event hook_GetLobbyDataCount GetLobbyDataCount {
-            add => HookEndpointManager.Add<hook_GetLobbyDataCount>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyDataCount>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyDataCount>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyDataCount>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyDataByIndex.</summary>
         /// <param name="orig">The original method.</param>
@@ -284,8 +284,8 @@ namespace On.Steamworks {
         public delegate bool orig_GetLobbyDataByIndex(global::Steamworks.CSteamID steamIDLobby, int iLobbyData, out string pchKey, int cchKeyBufferSize, out string pchValue, int cchValueBufferSize);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyDataByIndex.</summary>
         public static event hook_GetLobbyDataByIndex GetLobbyDataByIndex {
-            add => HookEndpointManager.Add<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int), typeof(string).MakeByRefType(), typeof(int), typeof(string).MakeByRefType(), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int), typeof(string).MakeByRefType(), typeof(int), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int), typeof(string).MakeByRefType(), typeof(int), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyDataByIndex>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyDataByIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int), typeof(string).MakeByRefType(), typeof(int), typeof(string).MakeByRefType(), typeof(int) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.DeleteLobbyData.</summary>
         /// <param name="orig">The original method.</param>
@@ -296,8 +296,8 @@ namespace On.Steamworks {
         public delegate bool orig_DeleteLobbyData(global::Steamworks.CSteamID steamIDLobby, string pchKey);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#DeleteLobbyData.</summary>
         public static event hook_DeleteLobbyData DeleteLobbyData {
-            add => HookEndpointManager.Add<hook_DeleteLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("DeleteLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DeleteLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("DeleteLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_DeleteLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("DeleteLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DeleteLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("DeleteLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyMemberData.</summary>
         /// <param name="orig">The original method.</param>
@@ -308,8 +308,8 @@ namespace On.Steamworks {
         public delegate string orig_GetLobbyMemberData(global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDUser, string pchKey);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyMemberData.</summary>
         public static event hook_GetLobbyMemberData GetLobbyMemberData {
-            add => HookEndpointManager.Add<hook_GetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID), typeof(string) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyMemberData.</summary>
         /// <param name="orig">The original method.</param>
@@ -320,8 +320,8 @@ namespace On.Steamworks {
         public delegate void orig_SetLobbyMemberData(global::Steamworks.CSteamID steamIDLobby, string pchKey, string pchValue);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyMemberData.</summary>
         public static event hook_SetLobbyMemberData SetLobbyMemberData {
-            add => HookEndpointManager.Add<hook_SetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(string), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyMemberData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string), typeof(string) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SendLobbyChatMsg.</summary>
         /// <param name="orig">The original method.</param>
@@ -332,8 +332,8 @@ namespace On.Steamworks {
         public delegate bool orig_SendLobbyChatMsg(global::Steamworks.CSteamID steamIDLobby, byte[] pvMsgBody, int cubMsgBody);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SendLobbyChatMsg.</summary>
         public static event hook_SendLobbyChatMsg SendLobbyChatMsg {
-            add => HookEndpointManager.Add<hook_SendLobbyChatMsg>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SendLobbyChatMsg", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(byte[]), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SendLobbyChatMsg>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SendLobbyChatMsg", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(byte[]), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_SendLobbyChatMsg>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SendLobbyChatMsg", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(byte[]), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendLobbyChatMsg>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SendLobbyChatMsg", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(byte[]), typeof(int) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyChatEntry.</summary>
         /// <param name="orig">The original method.</param>
@@ -344,8 +344,8 @@ namespace On.Steamworks {
         public delegate int orig_GetLobbyChatEntry(global::Steamworks.CSteamID steamIDLobby, int iChatID, out global::Steamworks.CSteamID pSteamIDUser, byte[] pvData, int cubData, out global::Steamworks.EChatEntryType peChatEntryType);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyChatEntry.</summary>
         public static event hook_GetLobbyChatEntry GetLobbyChatEntry {
-            add => HookEndpointManager.Add<hook_GetLobbyChatEntry>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyChatEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int), typeof(CSteamID).MakeByRefType(), typeof(byte[]), typeof(int), typeof(EChatEntryType).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyChatEntry>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyChatEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int), typeof(CSteamID).MakeByRefType(), typeof(byte[]), typeof(int), typeof(EChatEntryType).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyChatEntry>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyChatEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int), typeof(global::Steamworks.CSteamID).MakeByRefType(), typeof(byte[]), typeof(int), typeof(EChatEntryType).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyChatEntry>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyChatEntry", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int), typeof(global::Steamworks.CSteamID).MakeByRefType(), typeof(byte[]), typeof(int), typeof(EChatEntryType).MakeByRefType() }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.RequestLobbyData.</summary>
         /// <param name="orig">The original method.</param>
@@ -356,8 +356,8 @@ namespace On.Steamworks {
         public delegate bool orig_RequestLobbyData(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#RequestLobbyData.</summary>
         public static event hook_RequestLobbyData RequestLobbyData {
-            add => HookEndpointManager.Add<hook_RequestLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("RequestLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_RequestLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("RequestLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_RequestLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("RequestLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_RequestLobbyData>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("RequestLobbyData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyGameServer.</summary>
         /// <param name="orig">The original method.</param>
@@ -368,8 +368,8 @@ namespace On.Steamworks {
         public delegate void orig_SetLobbyGameServer(global::Steamworks.CSteamID steamIDLobby, uint unGameServerIP, ushort unGameServerPort, global::Steamworks.CSteamID steamIDGameServer);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyGameServer.</summary>
         public static event hook_SetLobbyGameServer SetLobbyGameServer {
-            add => HookEndpointManager.Add<hook_SetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(uint), typeof(ushort), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(uint), typeof(ushort), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyGameServer.</summary>
         /// <param name="orig">The original method.</param>
@@ -380,8 +380,8 @@ namespace On.Steamworks {
         public delegate bool orig_GetLobbyGameServer(global::Steamworks.CSteamID steamIDLobby, out uint punGameServerIP, out ushort punGameServerPort, out global::Steamworks.CSteamID psteamIDGameServer);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyGameServer.</summary>
         public static event hook_GetLobbyGameServer GetLobbyGameServer {
-            add => HookEndpointManager.Add<hook_GetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(CSteamID).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(CSteamID).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyGameServer>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyGameServer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(uint).MakeByRefType(), typeof(ushort).MakeByRefType(), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyMemberLimit.</summary>
         /// <param name="orig">The original method.</param>
@@ -392,8 +392,8 @@ namespace On.Steamworks {
         public delegate bool orig_SetLobbyMemberLimit(global::Steamworks.CSteamID steamIDLobby, int cMaxMembers);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyMemberLimit.</summary>
         public static event hook_SetLobbyMemberLimit SetLobbyMemberLimit {
-            add => HookEndpointManager.Add<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(int) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyMemberLimit.</summary>
         /// <param name="orig">The original method.</param>
@@ -404,8 +404,8 @@ namespace On.Steamworks {
         public delegate int orig_GetLobbyMemberLimit(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyMemberLimit.</summary>
         public static event hook_GetLobbyMemberLimit GetLobbyMemberLimit {
-            add => HookEndpointManager.Add<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyMemberLimit>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyMemberLimit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyType.</summary>
         /// <param name="orig">The original method.</param>
@@ -416,8 +416,8 @@ namespace On.Steamworks {
         public delegate bool orig_SetLobbyType(global::Steamworks.CSteamID steamIDLobby, global::Steamworks.ELobbyType eLobbyType);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyType.</summary>
         public static event hook_SetLobbyType SetLobbyType {
-            add => HookEndpointManager.Add<hook_SetLobbyType>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(ELobbyType) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyType>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(ELobbyType) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyType>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(ELobbyType) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyType>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(ELobbyType) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyJoinable.</summary>
         /// <param name="orig">The original method.</param>
@@ -428,8 +428,8 @@ namespace On.Steamworks {
         public delegate bool orig_SetLobbyJoinable(global::Steamworks.CSteamID steamIDLobby, bool bLobbyJoinable);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyJoinable.</summary>
         public static event hook_SetLobbyJoinable SetLobbyJoinable {
-            add => HookEndpointManager.Add<hook_SetLobbyJoinable>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyJoinable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyJoinable>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyJoinable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyJoinable>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyJoinable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyJoinable>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyJoinable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(bool) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.GetLobbyOwner.</summary>
         /// <param name="orig">The original method.</param>
@@ -440,8 +440,8 @@ namespace On.Steamworks {
         public delegate global::Steamworks.CSteamID orig_GetLobbyOwner(global::Steamworks.CSteamID steamIDLobby);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#GetLobbyOwner.</summary>
         public static event hook_GetLobbyOwner GetLobbyOwner {
-            add => HookEndpointManager.Add<hook_GetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_GetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("GetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLobbyOwner.</summary>
         /// <param name="orig">The original method.</param>
@@ -452,8 +452,8 @@ namespace On.Steamworks {
         public delegate bool orig_SetLobbyOwner(global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDNewOwner);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLobbyOwner.</summary>
         public static event hook_SetLobbyOwner SetLobbyOwner {
-            add => HookEndpointManager.Add<hook_SetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLobbyOwner>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLobbyOwner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
         }
         /// <summary>Delegate type for hooking SteamMatchmaking.SetLinkedLobby.</summary>
         /// <param name="orig">The original method.</param>
@@ -464,8 +464,8 @@ namespace On.Steamworks {
         public delegate bool orig_SetLinkedLobby(global::Steamworks.CSteamID steamIDLobby, global::Steamworks.CSteamID steamIDLobbyDependent);
         /// <summary>Add an event to manipulate https://partner.steamgames.com/doc/api/ISteamMatchmaking#SetLinkedLobby.</summary>
         public static event hook_SetLinkedLobby SetLinkedLobby {
-            add => HookEndpointManager.Add<hook_SetLinkedLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLinkedLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetLinkedLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLinkedLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
+            add => HookEndpointManager.Add<hook_SetLinkedLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLinkedLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetLinkedLobby>(typeof(global::Steamworks.SteamMatchmaking).GetMethod("SetLinkedLobby", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, System.Type.DefaultBinder, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
         }
 
     }

@@ -48,11 +48,11 @@ namespace On.Steamworks
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(CSteamID).MakeByRefType() }, null), value);
+				HookEndpointManager.Add<On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(CSteamID).MakeByRefType() }, null), value);
+				HookEndpointManager.Remove<On.Steamworks.SteamEncryptedAppTicket.hook_GetTicketSteamID>(typeof(global::Steamworks.SteamEncryptedAppTicket).GetMethod("GetTicketSteamID", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(uint), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace On.Steamworks
 		public delegate uint orig_GetTicketIssueTime(byte[] rgubTicketDecrypted, uint cubTicketDecrypted);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_GetTicketSteamID(byte[] rgubTicketDecrypted, uint cubTicketDecrypted, out CSteamID psteamID);
+		public delegate void orig_GetTicketSteamID(byte[] rgubTicketDecrypted, uint cubTicketDecrypted, out global::Steamworks.CSteamID psteamID);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint orig_GetTicketAppID(byte[] rgubTicketDecrypted, uint cubTicketDecrypted);
@@ -153,7 +153,7 @@ namespace On.Steamworks
 		public delegate uint hook_GetTicketIssueTime(On.Steamworks.SteamEncryptedAppTicket.orig_GetTicketIssueTime orig, byte[] rgubTicketDecrypted, uint cubTicketDecrypted);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_GetTicketSteamID(On.Steamworks.SteamEncryptedAppTicket.orig_GetTicketSteamID orig, byte[] rgubTicketDecrypted, uint cubTicketDecrypted, out CSteamID psteamID);
+		public delegate void hook_GetTicketSteamID(On.Steamworks.SteamEncryptedAppTicket.orig_GetTicketSteamID orig, byte[] rgubTicketDecrypted, uint cubTicketDecrypted, out global::Steamworks.CSteamID psteamID);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate uint hook_GetTicketAppID(On.Steamworks.SteamEncryptedAppTicket.orig_GetTicketAppID orig, byte[] rgubTicketDecrypted, uint cubTicketDecrypted);

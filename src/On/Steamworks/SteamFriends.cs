@@ -76,9 +76,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetFriendByIndex(int iFriend, EFriendFlags iFriendFlags);
+        public delegate global::Steamworks.CSteamID orig_GetFriendByIndex(int iFriend, EFriendFlags iFriendFlags);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetFriendByIndex(orig_GetFriendByIndex orig, int iFriend, EFriendFlags iFriendFlags);
+        public delegate global::Steamworks.CSteamID hook_GetFriendByIndex(orig_GetFriendByIndex orig, int iFriend, EFriendFlags iFriendFlags);
         public static event hook_GetFriendByIndex GetFriendByIndex
         {
             add
@@ -92,9 +92,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate EFriendRelationship orig_GetFriendRelationship(CSteamID steamIDFriend);
+        public delegate EFriendRelationship orig_GetFriendRelationship(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate EFriendRelationship hook_GetFriendRelationship(orig_GetFriendRelationship orig, CSteamID steamIDFriend);
+        public delegate EFriendRelationship hook_GetFriendRelationship(orig_GetFriendRelationship orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendRelationship GetFriendRelationship
         {
             add
@@ -108,9 +108,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate EPersonaState orig_GetFriendPersonaState(CSteamID steamIDFriend);
+        public delegate EPersonaState orig_GetFriendPersonaState(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate EPersonaState hook_GetFriendPersonaState(orig_GetFriendPersonaState orig, CSteamID steamIDFriend);
+        public delegate EPersonaState hook_GetFriendPersonaState(orig_GetFriendPersonaState orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendPersonaState GetFriendPersonaState
         {
             add
@@ -124,9 +124,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendPersonaName(CSteamID steamIDFriend);
+        public delegate string orig_GetFriendPersonaName(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendPersonaName(orig_GetFriendPersonaName orig, CSteamID steamIDFriend);
+        public delegate string hook_GetFriendPersonaName(orig_GetFriendPersonaName orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendPersonaName GetFriendPersonaName
         {
             add
@@ -140,9 +140,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetFriendGamePlayed(CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
+        public delegate bool orig_GetFriendGamePlayed(global::Steamworks.CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetFriendGamePlayed(orig_GetFriendGamePlayed orig, CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
+        public delegate bool hook_GetFriendGamePlayed(orig_GetFriendGamePlayed orig, global::Steamworks.CSteamID steamIDFriend, out FriendGameInfo_t pFriendGameInfo);
         public static event hook_GetFriendGamePlayed GetFriendGamePlayed
         {
             add
@@ -156,9 +156,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendPersonaNameHistory(CSteamID steamIDFriend, int iPersonaName);
+        public delegate string orig_GetFriendPersonaNameHistory(global::Steamworks.CSteamID steamIDFriend, int iPersonaName);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendPersonaNameHistory(orig_GetFriendPersonaNameHistory orig, CSteamID steamIDFriend, int iPersonaName);
+        public delegate string hook_GetFriendPersonaNameHistory(orig_GetFriendPersonaNameHistory orig, global::Steamworks.CSteamID steamIDFriend, int iPersonaName);
         public static event hook_GetFriendPersonaNameHistory GetFriendPersonaNameHistory
         {
             add
@@ -172,9 +172,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetFriendSteamLevel(CSteamID steamIDFriend);
+        public delegate int orig_GetFriendSteamLevel(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFriendSteamLevel(orig_GetFriendSteamLevel orig, CSteamID steamIDFriend);
+        public delegate int hook_GetFriendSteamLevel(orig_GetFriendSteamLevel orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendSteamLevel GetFriendSteamLevel
         {
             add
@@ -188,9 +188,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetPlayerNickname(CSteamID steamIDPlayer);
+        public delegate string orig_GetPlayerNickname(global::Steamworks.CSteamID steamIDPlayer);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetPlayerNickname(orig_GetPlayerNickname orig, CSteamID steamIDPlayer);
+        public delegate string hook_GetPlayerNickname(orig_GetPlayerNickname orig, global::Steamworks.CSteamID steamIDPlayer);
         public static event hook_GetPlayerNickname GetPlayerNickname
         {
             add
@@ -268,9 +268,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetFriendsGroupMembersList(FriendsGroupID_t friendsGroupID, CSteamID[] pOutSteamIDMembers, int nMembersCount);
+        public delegate void orig_GetFriendsGroupMembersList(FriendsGroupID_t friendsGroupID, global::Steamworks.CSteamID[] pOutSteamIDMembers, int nMembersCount);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetFriendsGroupMembersList(orig_GetFriendsGroupMembersList orig, FriendsGroupID_t friendsGroupID, CSteamID[] pOutSteamIDMembers, int nMembersCount);
+        public delegate void hook_GetFriendsGroupMembersList(orig_GetFriendsGroupMembersList orig, FriendsGroupID_t friendsGroupID, global::Steamworks.CSteamID[] pOutSteamIDMembers, int nMembersCount);
         public static event hook_GetFriendsGroupMembersList GetFriendsGroupMembersList
         {
             add
@@ -284,9 +284,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_HasFriend(CSteamID steamIDFriend, EFriendFlags iFriendFlags);
+        public delegate bool orig_HasFriend(global::Steamworks.CSteamID steamIDFriend, EFriendFlags iFriendFlags);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasFriend(orig_HasFriend orig, CSteamID steamIDFriend, EFriendFlags iFriendFlags);
+        public delegate bool hook_HasFriend(orig_HasFriend orig, global::Steamworks.CSteamID steamIDFriend, EFriendFlags iFriendFlags);
         public static event hook_HasFriend HasFriend
         {
             add
@@ -316,9 +316,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetClanByIndex(int iClan);
+        public delegate global::Steamworks.CSteamID orig_GetClanByIndex(int iClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetClanByIndex(orig_GetClanByIndex orig, int iClan);
+        public delegate global::Steamworks.CSteamID hook_GetClanByIndex(orig_GetClanByIndex orig, int iClan);
         public static event hook_GetClanByIndex GetClanByIndex
         {
             add
@@ -332,9 +332,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetClanName(CSteamID steamIDClan);
+        public delegate string orig_GetClanName(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetClanName(orig_GetClanName orig, CSteamID steamIDClan);
+        public delegate string hook_GetClanName(orig_GetClanName orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_GetClanName GetClanName
         {
             add
@@ -348,9 +348,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetClanTag(CSteamID steamIDClan);
+        public delegate string orig_GetClanTag(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetClanTag(orig_GetClanTag orig, CSteamID steamIDClan);
+        public delegate string hook_GetClanTag(orig_GetClanTag orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_GetClanTag GetClanTag
         {
             add
@@ -364,9 +364,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetClanActivityCounts(CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
+        public delegate bool orig_GetClanActivityCounts(global::Steamworks.CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetClanActivityCounts(orig_GetClanActivityCounts orig, CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
+        public delegate bool hook_GetClanActivityCounts(orig_GetClanActivityCounts orig, global::Steamworks.CSteamID steamIDClan, out int pnOnline, out int pnInGame, out int pnChatting);
         public static event hook_GetClanActivityCounts GetClanActivityCounts
         {
             add
@@ -380,9 +380,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_DownloadClanActivityCounts(CSteamID[] psteamIDClans, int cClansToRequest);
+        public delegate SteamAPICall_t orig_DownloadClanActivityCounts(global::Steamworks.CSteamID[] psteamIDClans, int cClansToRequest);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_DownloadClanActivityCounts(orig_DownloadClanActivityCounts orig, CSteamID[] psteamIDClans, int cClansToRequest);
+        public delegate SteamAPICall_t hook_DownloadClanActivityCounts(orig_DownloadClanActivityCounts orig, global::Steamworks.CSteamID[] psteamIDClans, int cClansToRequest);
         public static event hook_DownloadClanActivityCounts DownloadClanActivityCounts
         {
             add
@@ -396,9 +396,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetFriendCountFromSource(CSteamID steamIDSource);
+        public delegate int orig_GetFriendCountFromSource(global::Steamworks.CSteamID steamIDSource);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFriendCountFromSource(orig_GetFriendCountFromSource orig, CSteamID steamIDSource);
+        public delegate int hook_GetFriendCountFromSource(orig_GetFriendCountFromSource orig, global::Steamworks.CSteamID steamIDSource);
         public static event hook_GetFriendCountFromSource GetFriendCountFromSource
         {
             add
@@ -412,9 +412,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetFriendFromSourceByIndex(CSteamID steamIDSource, int iFriend);
+        public delegate global::Steamworks.CSteamID orig_GetFriendFromSourceByIndex(global::Steamworks.CSteamID steamIDSource, int iFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetFriendFromSourceByIndex(orig_GetFriendFromSourceByIndex orig, CSteamID steamIDSource, int iFriend);
+        public delegate global::Steamworks.CSteamID hook_GetFriendFromSourceByIndex(orig_GetFriendFromSourceByIndex orig, global::Steamworks.CSteamID steamIDSource, int iFriend);
         public static event hook_GetFriendFromSourceByIndex GetFriendFromSourceByIndex
         {
             add
@@ -428,9 +428,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsUserInSource(CSteamID steamIDUser, CSteamID steamIDSource);
+        public delegate bool orig_IsUserInSource(global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDSource);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsUserInSource(orig_IsUserInSource orig, CSteamID steamIDUser, CSteamID steamIDSource);
+        public delegate bool hook_IsUserInSource(orig_IsUserInSource orig, global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDSource);
         public static event hook_IsUserInSource IsUserInSource
         {
             add
@@ -444,9 +444,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetInGameVoiceSpeaking(CSteamID steamIDUser, bool bSpeaking);
+        public delegate void orig_SetInGameVoiceSpeaking(global::Steamworks.CSteamID steamIDUser, bool bSpeaking);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetInGameVoiceSpeaking(orig_SetInGameVoiceSpeaking orig, CSteamID steamIDUser, bool bSpeaking);
+        public delegate void hook_SetInGameVoiceSpeaking(orig_SetInGameVoiceSpeaking orig, global::Steamworks.CSteamID steamIDUser, bool bSpeaking);
         public static event hook_SetInGameVoiceSpeaking SetInGameVoiceSpeaking
         {
             add
@@ -476,9 +476,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ActivateGameOverlayToUser(string pchDialog, CSteamID steamID);
+        public delegate void orig_ActivateGameOverlayToUser(string pchDialog, global::Steamworks.CSteamID steamID);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ActivateGameOverlayToUser(orig_ActivateGameOverlayToUser orig, string pchDialog, CSteamID steamID);
+        public delegate void hook_ActivateGameOverlayToUser(orig_ActivateGameOverlayToUser orig, string pchDialog, global::Steamworks.CSteamID steamID);
         public static event hook_ActivateGameOverlayToUser ActivateGameOverlayToUser
         {
             add
@@ -524,9 +524,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPlayedWith(CSteamID steamIDUserPlayedWith);
+        public delegate void orig_SetPlayedWith(global::Steamworks.CSteamID steamIDUserPlayedWith);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPlayedWith(orig_SetPlayedWith orig, CSteamID steamIDUserPlayedWith);
+        public delegate void hook_SetPlayedWith(orig_SetPlayedWith orig, global::Steamworks.CSteamID steamIDUserPlayedWith);
         public static event hook_SetPlayedWith SetPlayedWith
         {
             add
@@ -540,9 +540,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ActivateGameOverlayInviteDialog(CSteamID steamIDLobby);
+        public delegate void orig_ActivateGameOverlayInviteDialog(global::Steamworks.CSteamID steamIDLobby);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ActivateGameOverlayInviteDialog(orig_ActivateGameOverlayInviteDialog orig, CSteamID steamIDLobby);
+        public delegate void hook_ActivateGameOverlayInviteDialog(orig_ActivateGameOverlayInviteDialog orig, global::Steamworks.CSteamID steamIDLobby);
         public static event hook_ActivateGameOverlayInviteDialog ActivateGameOverlayInviteDialog
         {
             add
@@ -556,9 +556,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetSmallFriendAvatar(CSteamID steamIDFriend);
+        public delegate int orig_GetSmallFriendAvatar(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetSmallFriendAvatar(orig_GetSmallFriendAvatar orig, CSteamID steamIDFriend);
+        public delegate int hook_GetSmallFriendAvatar(orig_GetSmallFriendAvatar orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetSmallFriendAvatar GetSmallFriendAvatar
         {
             add
@@ -572,9 +572,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetMediumFriendAvatar(CSteamID steamIDFriend);
+        public delegate int orig_GetMediumFriendAvatar(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetMediumFriendAvatar(orig_GetMediumFriendAvatar orig, CSteamID steamIDFriend);
+        public delegate int hook_GetMediumFriendAvatar(orig_GetMediumFriendAvatar orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetMediumFriendAvatar GetMediumFriendAvatar
         {
             add
@@ -588,9 +588,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetLargeFriendAvatar(CSteamID steamIDFriend);
+        public delegate int orig_GetLargeFriendAvatar(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetLargeFriendAvatar(orig_GetLargeFriendAvatar orig, CSteamID steamIDFriend);
+        public delegate int hook_GetLargeFriendAvatar(orig_GetLargeFriendAvatar orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetLargeFriendAvatar GetLargeFriendAvatar
         {
             add
@@ -604,9 +604,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_RequestUserInformation(CSteamID steamIDUser, bool bRequireNameOnly);
+        public delegate bool orig_RequestUserInformation(global::Steamworks.CSteamID steamIDUser, bool bRequireNameOnly);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RequestUserInformation(orig_RequestUserInformation orig, CSteamID steamIDUser, bool bRequireNameOnly);
+        public delegate bool hook_RequestUserInformation(orig_RequestUserInformation orig, global::Steamworks.CSteamID steamIDUser, bool bRequireNameOnly);
         public static event hook_RequestUserInformation RequestUserInformation
         {
             add
@@ -620,9 +620,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_RequestClanOfficerList(CSteamID steamIDClan);
+        public delegate SteamAPICall_t orig_RequestClanOfficerList(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_RequestClanOfficerList(orig_RequestClanOfficerList orig, CSteamID steamIDClan);
+        public delegate SteamAPICall_t hook_RequestClanOfficerList(orig_RequestClanOfficerList orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_RequestClanOfficerList RequestClanOfficerList
         {
             add
@@ -636,9 +636,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetClanOwner(CSteamID steamIDClan);
+        public delegate global::Steamworks.CSteamID orig_GetClanOwner(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetClanOwner(orig_GetClanOwner orig, CSteamID steamIDClan);
+        public delegate global::Steamworks.CSteamID hook_GetClanOwner(orig_GetClanOwner orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_GetClanOwner GetClanOwner
         {
             add
@@ -652,9 +652,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetClanOfficerCount(CSteamID steamIDClan);
+        public delegate int orig_GetClanOfficerCount(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetClanOfficerCount(orig_GetClanOfficerCount orig, CSteamID steamIDClan);
+        public delegate int hook_GetClanOfficerCount(orig_GetClanOfficerCount orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_GetClanOfficerCount GetClanOfficerCount
         {
             add
@@ -668,9 +668,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetClanOfficerByIndex(CSteamID steamIDClan, int iOfficer);
+        public delegate global::Steamworks.CSteamID orig_GetClanOfficerByIndex(global::Steamworks.CSteamID steamIDClan, int iOfficer);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetClanOfficerByIndex(orig_GetClanOfficerByIndex orig, CSteamID steamIDClan, int iOfficer);
+        public delegate global::Steamworks.CSteamID hook_GetClanOfficerByIndex(orig_GetClanOfficerByIndex orig, global::Steamworks.CSteamID steamIDClan, int iOfficer);
         public static event hook_GetClanOfficerByIndex GetClanOfficerByIndex
         {
             add
@@ -732,9 +732,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendRichPresence(CSteamID steamIDFriend, string pchKey);
+        public delegate string orig_GetFriendRichPresence(global::Steamworks.CSteamID steamIDFriend, string pchKey);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendRichPresence(orig_GetFriendRichPresence orig, CSteamID steamIDFriend, string pchKey);
+        public delegate string hook_GetFriendRichPresence(orig_GetFriendRichPresence orig, global::Steamworks.CSteamID steamIDFriend, string pchKey);
         public static event hook_GetFriendRichPresence GetFriendRichPresence
         {
             add
@@ -748,9 +748,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetFriendRichPresenceKeyCount(CSteamID steamIDFriend);
+        public delegate int orig_GetFriendRichPresenceKeyCount(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFriendRichPresenceKeyCount(orig_GetFriendRichPresenceKeyCount orig, CSteamID steamIDFriend);
+        public delegate int hook_GetFriendRichPresenceKeyCount(orig_GetFriendRichPresenceKeyCount orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendRichPresenceKeyCount GetFriendRichPresenceKeyCount
         {
             add
@@ -764,9 +764,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendRichPresenceKeyByIndex(CSteamID steamIDFriend, int iKey);
+        public delegate string orig_GetFriendRichPresenceKeyByIndex(global::Steamworks.CSteamID steamIDFriend, int iKey);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendRichPresenceKeyByIndex(orig_GetFriendRichPresenceKeyByIndex orig, CSteamID steamIDFriend, int iKey);
+        public delegate string hook_GetFriendRichPresenceKeyByIndex(orig_GetFriendRichPresenceKeyByIndex orig, global::Steamworks.CSteamID steamIDFriend, int iKey);
         public static event hook_GetFriendRichPresenceKeyByIndex GetFriendRichPresenceKeyByIndex
         {
             add
@@ -780,9 +780,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RequestFriendRichPresence(CSteamID steamIDFriend);
+        public delegate void orig_RequestFriendRichPresence(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RequestFriendRichPresence(orig_RequestFriendRichPresence orig, CSteamID steamIDFriend);
+        public delegate void hook_RequestFriendRichPresence(orig_RequestFriendRichPresence orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_RequestFriendRichPresence RequestFriendRichPresence
         {
             add
@@ -796,9 +796,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_InviteUserToGame(CSteamID steamIDFriend, string pchConnectString);
+        public delegate bool orig_InviteUserToGame(global::Steamworks.CSteamID steamIDFriend, string pchConnectString);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_InviteUserToGame(orig_InviteUserToGame orig, CSteamID steamIDFriend, string pchConnectString);
+        public delegate bool hook_InviteUserToGame(orig_InviteUserToGame orig, global::Steamworks.CSteamID steamIDFriend, string pchConnectString);
         public static event hook_InviteUserToGame InviteUserToGame
         {
             add
@@ -828,9 +828,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetCoplayFriend(int iCoplayFriend);
+        public delegate global::Steamworks.CSteamID orig_GetCoplayFriend(int iCoplayFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetCoplayFriend(orig_GetCoplayFriend orig, int iCoplayFriend);
+        public delegate global::Steamworks.CSteamID hook_GetCoplayFriend(orig_GetCoplayFriend orig, int iCoplayFriend);
         public static event hook_GetCoplayFriend GetCoplayFriend
         {
             add
@@ -844,9 +844,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetFriendCoplayTime(CSteamID steamIDFriend);
+        public delegate int orig_GetFriendCoplayTime(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFriendCoplayTime(orig_GetFriendCoplayTime orig, CSteamID steamIDFriend);
+        public delegate int hook_GetFriendCoplayTime(orig_GetFriendCoplayTime orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendCoplayTime GetFriendCoplayTime
         {
             add
@@ -860,9 +860,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate AppId_t orig_GetFriendCoplayGame(CSteamID steamIDFriend);
+        public delegate AppId_t orig_GetFriendCoplayGame(global::Steamworks.CSteamID steamIDFriend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate AppId_t hook_GetFriendCoplayGame(orig_GetFriendCoplayGame orig, CSteamID steamIDFriend);
+        public delegate AppId_t hook_GetFriendCoplayGame(orig_GetFriendCoplayGame orig, global::Steamworks.CSteamID steamIDFriend);
         public static event hook_GetFriendCoplayGame GetFriendCoplayGame
         {
             add
@@ -876,9 +876,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_JoinClanChatRoom(CSteamID steamIDClan);
+        public delegate SteamAPICall_t orig_JoinClanChatRoom(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_JoinClanChatRoom(orig_JoinClanChatRoom orig, CSteamID steamIDClan);
+        public delegate SteamAPICall_t hook_JoinClanChatRoom(orig_JoinClanChatRoom orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_JoinClanChatRoom JoinClanChatRoom
         {
             add
@@ -892,9 +892,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_LeaveClanChatRoom(CSteamID steamIDClan);
+        public delegate bool orig_LeaveClanChatRoom(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_LeaveClanChatRoom(orig_LeaveClanChatRoom orig, CSteamID steamIDClan);
+        public delegate bool hook_LeaveClanChatRoom(orig_LeaveClanChatRoom orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_LeaveClanChatRoom LeaveClanChatRoom
         {
             add
@@ -908,9 +908,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetClanChatMemberCount(CSteamID steamIDClan);
+        public delegate int orig_GetClanChatMemberCount(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetClanChatMemberCount(orig_GetClanChatMemberCount orig, CSteamID steamIDClan);
+        public delegate int hook_GetClanChatMemberCount(orig_GetClanChatMemberCount orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_GetClanChatMemberCount GetClanChatMemberCount
         {
             add
@@ -924,9 +924,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetChatMemberByIndex(CSteamID steamIDClan, int iUser);
+        public delegate global::Steamworks.CSteamID orig_GetChatMemberByIndex(global::Steamworks.CSteamID steamIDClan, int iUser);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetChatMemberByIndex(orig_GetChatMemberByIndex orig, CSteamID steamIDClan, int iUser);
+        public delegate global::Steamworks.CSteamID hook_GetChatMemberByIndex(orig_GetChatMemberByIndex orig, global::Steamworks.CSteamID steamIDClan, int iUser);
         public static event hook_GetChatMemberByIndex GetChatMemberByIndex
         {
             add
@@ -940,9 +940,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_SendClanChatMessage(CSteamID steamIDClanChat, string pchText);
+        public delegate bool orig_SendClanChatMessage(global::Steamworks.CSteamID steamIDClanChat, string pchText);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SendClanChatMessage(orig_SendClanChatMessage orig, CSteamID steamIDClanChat, string pchText);
+        public delegate bool hook_SendClanChatMessage(orig_SendClanChatMessage orig, global::Steamworks.CSteamID steamIDClanChat, string pchText);
         public static event hook_SendClanChatMessage SendClanChatMessage
         {
             add
@@ -956,9 +956,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetClanChatMessage(CSteamID steamIDClanChat, int iMessage, out string prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out CSteamID psteamidChatter);
+        public delegate int orig_GetClanChatMessage(global::Steamworks.CSteamID steamIDClanChat, int iMessage, out string prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out global::Steamworks.CSteamID psteamidChatter);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetClanChatMessage(orig_GetClanChatMessage orig, CSteamID steamIDClanChat, int iMessage, out string prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out CSteamID psteamidChatter);
+        public delegate int hook_GetClanChatMessage(orig_GetClanChatMessage orig, global::Steamworks.CSteamID steamIDClanChat, int iMessage, out string prgchText, int cchTextMax, out EChatEntryType peChatEntryType, out global::Steamworks.CSteamID psteamidChatter);
         public static event hook_GetClanChatMessage GetClanChatMessage
         {
             add
@@ -972,9 +972,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsClanChatAdmin(CSteamID steamIDClanChat, CSteamID steamIDUser);
+        public delegate bool orig_IsClanChatAdmin(global::Steamworks.CSteamID steamIDClanChat, global::Steamworks.CSteamID steamIDUser);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsClanChatAdmin(orig_IsClanChatAdmin orig, CSteamID steamIDClanChat, CSteamID steamIDUser);
+        public delegate bool hook_IsClanChatAdmin(orig_IsClanChatAdmin orig, global::Steamworks.CSteamID steamIDClanChat, global::Steamworks.CSteamID steamIDUser);
         public static event hook_IsClanChatAdmin IsClanChatAdmin
         {
             add
@@ -988,9 +988,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsClanChatWindowOpenInSteam(CSteamID steamIDClanChat);
+        public delegate bool orig_IsClanChatWindowOpenInSteam(global::Steamworks.CSteamID steamIDClanChat);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsClanChatWindowOpenInSteam(orig_IsClanChatWindowOpenInSteam orig, CSteamID steamIDClanChat);
+        public delegate bool hook_IsClanChatWindowOpenInSteam(orig_IsClanChatWindowOpenInSteam orig, global::Steamworks.CSteamID steamIDClanChat);
         public static event hook_IsClanChatWindowOpenInSteam IsClanChatWindowOpenInSteam
         {
             add
@@ -1004,9 +1004,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OpenClanChatWindowInSteam(CSteamID steamIDClanChat);
+        public delegate bool orig_OpenClanChatWindowInSteam(global::Steamworks.CSteamID steamIDClanChat);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OpenClanChatWindowInSteam(orig_OpenClanChatWindowInSteam orig, CSteamID steamIDClanChat);
+        public delegate bool hook_OpenClanChatWindowInSteam(orig_OpenClanChatWindowInSteam orig, global::Steamworks.CSteamID steamIDClanChat);
         public static event hook_OpenClanChatWindowInSteam OpenClanChatWindowInSteam
         {
             add
@@ -1020,9 +1020,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CloseClanChatWindowInSteam(CSteamID steamIDClanChat);
+        public delegate bool orig_CloseClanChatWindowInSteam(global::Steamworks.CSteamID steamIDClanChat);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CloseClanChatWindowInSteam(orig_CloseClanChatWindowInSteam orig, CSteamID steamIDClanChat);
+        public delegate bool hook_CloseClanChatWindowInSteam(orig_CloseClanChatWindowInSteam orig, global::Steamworks.CSteamID steamIDClanChat);
         public static event hook_CloseClanChatWindowInSteam CloseClanChatWindowInSteam
         {
             add
@@ -1052,9 +1052,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ReplyToFriendMessage(CSteamID steamIDFriend, string pchMsgToSend);
+        public delegate bool orig_ReplyToFriendMessage(global::Steamworks.CSteamID steamIDFriend, string pchMsgToSend);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ReplyToFriendMessage(orig_ReplyToFriendMessage orig, CSteamID steamIDFriend, string pchMsgToSend);
+        public delegate bool hook_ReplyToFriendMessage(orig_ReplyToFriendMessage orig, global::Steamworks.CSteamID steamIDFriend, string pchMsgToSend);
         public static event hook_ReplyToFriendMessage ReplyToFriendMessage
         {
             add
@@ -1068,9 +1068,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetFriendMessage(CSteamID steamIDFriend, int iMessageID, out string pvData, int cubData, out EChatEntryType peChatEntryType);
+        public delegate int orig_GetFriendMessage(global::Steamworks.CSteamID steamIDFriend, int iMessageID, out string pvData, int cubData, out EChatEntryType peChatEntryType);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFriendMessage(orig_GetFriendMessage orig, CSteamID steamIDFriend, int iMessageID, out string pvData, int cubData, out EChatEntryType peChatEntryType);
+        public delegate int hook_GetFriendMessage(orig_GetFriendMessage orig, global::Steamworks.CSteamID steamIDFriend, int iMessageID, out string pvData, int cubData, out EChatEntryType peChatEntryType);
         public static event hook_GetFriendMessage GetFriendMessage
         {
             add
@@ -1084,9 +1084,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_GetFollowerCount(CSteamID steamID);
+        public delegate SteamAPICall_t orig_GetFollowerCount(global::Steamworks.CSteamID steamID);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_GetFollowerCount(orig_GetFollowerCount orig, CSteamID steamID);
+        public delegate SteamAPICall_t hook_GetFollowerCount(orig_GetFollowerCount orig, global::Steamworks.CSteamID steamID);
         public static event hook_GetFollowerCount GetFollowerCount
         {
             add
@@ -1100,9 +1100,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_IsFollowing(CSteamID steamID);
+        public delegate SteamAPICall_t orig_IsFollowing(global::Steamworks.CSteamID steamID);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_IsFollowing(orig_IsFollowing orig, CSteamID steamID);
+        public delegate SteamAPICall_t hook_IsFollowing(orig_IsFollowing orig, global::Steamworks.CSteamID steamID);
         public static event hook_IsFollowing IsFollowing
         {
             add
@@ -1132,9 +1132,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsClanPublic(CSteamID steamIDClan);
+        public delegate bool orig_IsClanPublic(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsClanPublic(orig_IsClanPublic orig, CSteamID steamIDClan);
+        public delegate bool hook_IsClanPublic(orig_IsClanPublic orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_IsClanPublic IsClanPublic
         {
             add
@@ -1148,9 +1148,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsClanOfficialGameGroup(CSteamID steamIDClan);
+        public delegate bool orig_IsClanOfficialGameGroup(global::Steamworks.CSteamID steamIDClan);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsClanOfficialGameGroup(orig_IsClanOfficialGameGroup orig, CSteamID steamIDClan);
+        public delegate bool hook_IsClanOfficialGameGroup(orig_IsClanOfficialGameGroup orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_IsClanOfficialGameGroup IsClanOfficialGameGroup
         {
             add
@@ -1180,9 +1180,9 @@ namespace On.Steamworks
         }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ActivateGameOverlayRemotePlayTogetherInviteDialog(CSteamID steamIDLobby);
+        public delegate void orig_ActivateGameOverlayRemotePlayTogetherInviteDialog(global::Steamworks.CSteamID steamIDLobby);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ActivateGameOverlayRemotePlayTogetherInviteDialog(orig_ActivateGameOverlayRemotePlayTogetherInviteDialog orig, CSteamID steamIDLobby);
+        public delegate void hook_ActivateGameOverlayRemotePlayTogetherInviteDialog(orig_ActivateGameOverlayRemotePlayTogetherInviteDialog orig, global::Steamworks.CSteamID steamIDLobby);
         public static event hook_ActivateGameOverlayRemotePlayTogetherInviteDialog ActivateGameOverlayRemotePlayTogetherInviteDialog
         {
             add

@@ -165,10 +165,10 @@ namespace On.Steamworks
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CSteamID orig_GetSteamID();
+        public delegate global::Steamworks.CSteamID orig_GetSteamID();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CSteamID hook_GetSteamID(orig_GetSteamID orig);
+        public delegate global::Steamworks.CSteamID hook_GetSteamID(orig_GetSteamID orig);
 
         /// <summary>
         /// Returns the SteamID of the game server - invalid if it's not logged on
@@ -385,7 +385,7 @@ namespace On.Steamworks
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SendUserConnectAndAuthenticate(uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out CSteamID pSteamIDUser);
+        public delegate bool orig_SendUserConnectAndAuthenticate(uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out global::Steamworks.CSteamID pSteamIDUser);
 
         /// <summary>
         /// Handles receiving a new connection from a Steam user.  This call will ask the Steam
@@ -399,7 +399,7 @@ namespace On.Steamworks
         /// value, from the callbacks received below, you can get the STEAMID from the PlayerStatus_t struct.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SendUserConnectAndAuthenticate(orig_SendUserConnectAndAuthenticate orig, uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out CSteamID pSteamIDUser);
+        public delegate bool hook_SendUserConnectAndAuthenticate(orig_SendUserConnectAndAuthenticate orig, uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out global::Steamworks.CSteamID pSteamIDUser);
 
         /// <summary>
         /// Handles receiving a new connection from a Steam user.  This call will ask the Steam
@@ -419,22 +419,22 @@ namespace On.Steamworks
             typeof(uint),
             typeof(byte[]),
             typeof(uint),
-            typeof(CSteamID).MakeByRefType()
+            typeof(global::Steamworks.CSteamID).MakeByRefType()
             }, null), (Delegate)value);
             remove => HookEndpointManager.Remove<hook_SendUserConnectAndAuthenticate>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserConnectAndAuthenticate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[4]
             {
             typeof(uint),
             typeof(byte[]),
             typeof(uint),
-            typeof(CSteamID).MakeByRefType()
+            typeof(global::Steamworks.CSteamID).MakeByRefType()
             }, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CSteamID orig_CreateUnauthenticatedUserConnection();
+        public delegate global::Steamworks.CSteamID orig_CreateUnauthenticatedUserConnection();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CSteamID hook_CreateUnauthenticatedUserConnection(orig_CreateUnauthenticatedUserConnection orig);
+        public delegate global::Steamworks.CSteamID hook_CreateUnauthenticatedUserConnection(orig_CreateUnauthenticatedUserConnection orig);
 
         /// <summary>
         /// Creates a fake user (ie, a bot) which will be listed as playing on the server, but skips validation.
@@ -449,7 +449,7 @@ namespace On.Steamworks
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SendUserDisconnect(CSteamID steamIDUser);
+        public delegate void orig_SendUserDisconnect(global::Steamworks.CSteamID steamIDUser);
 
         /// <summary>
         /// Should be called whenever a user leaves our game server, this lets Steam internally
@@ -457,7 +457,7 @@ namespace On.Steamworks
         /// account being logged into multiple servers, showing who is currently on a server, etc.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SendUserDisconnect(orig_SendUserDisconnect orig, CSteamID steamIDUser);
+        public delegate void hook_SendUserDisconnect(orig_SendUserDisconnect orig, global::Steamworks.CSteamID steamIDUser);
 
         /// <summary>
         /// Should be called whenever a user leaves our game server, this lets Steam internally
@@ -466,12 +466,12 @@ namespace On.Steamworks
         /// </summary>
         public static event hook_SendUserDisconnect SendUserDisconnect
         {
-            add => HookEndpointManager.Add<hook_SendUserDisconnect>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_SendUserDisconnect>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_SendUserDisconnect>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_SendUserDisconnect>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_BUpdateUserData(CSteamID steamIDUser, string pchPlayerName, uint uScore);
+        public delegate bool orig_BUpdateUserData(global::Steamworks.CSteamID steamIDUser, string pchPlayerName, uint uScore);
 
         /// <summary>
         /// Update the data to be displayed in the server browser and matchmaking interfaces for a user
@@ -481,7 +481,7 @@ namespace On.Steamworks
         /// Return Value: true if successful, false if failure (ie, steamIDUser wasn't for an active player)
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_BUpdateUserData(orig_BUpdateUserData orig, CSteamID steamIDUser, string pchPlayerName, uint uScore);
+        public delegate bool hook_BUpdateUserData(orig_BUpdateUserData orig, global::Steamworks.CSteamID steamIDUser, string pchPlayerName, uint uScore);
 
         /// <summary>
         /// Update the data to be displayed in the server browser and matchmaking interfaces for a user
@@ -494,13 +494,13 @@ namespace On.Steamworks
         {
             add => HookEndpointManager.Add<hook_BUpdateUserData>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("BUpdateUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
             {
-            typeof(CSteamID),
+            typeof(global::Steamworks.CSteamID),
             typeof(string),
             typeof(uint)
             }, null), (Delegate)value);
             remove => HookEndpointManager.Remove<hook_BUpdateUserData>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("BUpdateUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
             {
-            typeof(CSteamID),
+            typeof(global::Steamworks.CSteamID),
             typeof(string),
             typeof(uint)
             }, null), (Delegate)value);
@@ -529,14 +529,14 @@ namespace On.Steamworks
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EBeginAuthSessionResult orig_BeginAuthSession(byte[] pAuthTicket, int cbAuthTicket, CSteamID steamID);
+        public delegate EBeginAuthSessionResult orig_BeginAuthSession(byte[] pAuthTicket, int cbAuthTicket, global::Steamworks.CSteamID steamID);
 
         /// <summary>
         /// These two functions s used to authenticate a user.  see ISteamUser::BeginAuthSession
         /// for more info about this functions, since they are pretty much identical to the ISteamUser fucntions execpt they work for gameserver.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EBeginAuthSessionResult hook_BeginAuthSession(orig_BeginAuthSession orig, byte[] pAuthTicket, int cbAuthTicket, CSteamID steamID);
+        public delegate EBeginAuthSessionResult hook_BeginAuthSession(orig_BeginAuthSession orig, byte[] pAuthTicket, int cbAuthTicket, global::Steamworks.CSteamID steamID);
 
         /// <summary>
         /// These two functions s used to authenticate a user.  see ISteamUser::BeginAuthSession
@@ -548,26 +548,26 @@ namespace On.Steamworks
             {
             typeof(byte[]),
             typeof(int),
-            typeof(CSteamID)
+            typeof(global::Steamworks.CSteamID)
             }, null), (Delegate)value);
             remove => HookEndpointManager.Remove<hook_BeginAuthSession>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("BeginAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
             {
             typeof(byte[]),
             typeof(int),
-            typeof(CSteamID)
+            typeof(global::Steamworks.CSteamID)
             }, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndAuthSession(CSteamID steamID);
+        public delegate void orig_EndAuthSession(global::Steamworks.CSteamID steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndAuthSession(orig_EndAuthSession orig, CSteamID steamID);
+        public delegate void hook_EndAuthSession(orig_EndAuthSession orig, global::Steamworks.CSteamID steamID);
 
         public static event hook_EndAuthSession EndAuthSession
         {
-            add => HookEndpointManager.Add<hook_EndAuthSession>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_EndAuthSession>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_EndAuthSession>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_EndAuthSession>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -593,14 +593,14 @@ namespace On.Steamworks
         /// to determine if the user owns downloadable content specified by the provided AppID.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EUserHasLicenseForAppResult orig_UserHasLicenseForApp(CSteamID steamID, AppId_t appID);
+        public delegate EUserHasLicenseForAppResult orig_UserHasLicenseForApp(global::Steamworks.CSteamID steamID, AppId_t appID);
 
         /// <summary>
         /// After receiving a user's authentication data, and passing it to BeginAuthSession, use this function
         /// to determine if the user owns downloadable content specified by the provided AppID.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EUserHasLicenseForAppResult hook_UserHasLicenseForApp(orig_UserHasLicenseForApp orig, CSteamID steamID, AppId_t appID);
+        public delegate EUserHasLicenseForAppResult hook_UserHasLicenseForApp(orig_UserHasLicenseForApp orig, global::Steamworks.CSteamID steamID, AppId_t appID);
 
         /// <summary>
         /// After receiving a user's authentication data, and passing it to BeginAuthSession, use this function
@@ -610,33 +610,33 @@ namespace On.Steamworks
         {
             add => HookEndpointManager.Add<hook_UserHasLicenseForApp>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("UserHasLicenseForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
             {
-            typeof(CSteamID),
+            typeof(global::Steamworks.CSteamID),
             typeof(AppId_t)
             }, null), (Delegate)value);
             remove => HookEndpointManager.Remove<hook_UserHasLicenseForApp>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("UserHasLicenseForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
             {
-            typeof(CSteamID),
+            typeof(global::Steamworks.CSteamID),
             typeof(AppId_t)
             }, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RequestUserGroupStatus(CSteamID steamIDUser, CSteamID steamIDGroup);
+        public delegate bool orig_RequestUserGroupStatus(global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDGroup);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RequestUserGroupStatus(orig_RequestUserGroupStatus orig, CSteamID steamIDUser, CSteamID steamIDGroup);
+        public delegate bool hook_RequestUserGroupStatus(orig_RequestUserGroupStatus orig, global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDGroup);
 
         public static event hook_RequestUserGroupStatus RequestUserGroupStatus
         {
             add => HookEndpointManager.Add<hook_RequestUserGroupStatus>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("RequestUserGroupStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
             {
-            typeof(CSteamID),
-            typeof(CSteamID)
+            typeof(global::Steamworks.CSteamID),
+            typeof(global::Steamworks.CSteamID)
             }, null), (Delegate)value);
             remove => HookEndpointManager.Remove<hook_RequestUserGroupStatus>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("RequestUserGroupStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[2]
             {
-            typeof(CSteamID),
-            typeof(CSteamID)
+            typeof(global::Steamworks.CSteamID),
+            typeof(global::Steamworks.CSteamID)
             }, null), (Delegate)value);
         }
 
@@ -783,42 +783,42 @@ namespace On.Steamworks
         /// associate this game server with this clan for the purposes of computing player compat
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_AssociateWithClan(CSteamID steamIDClan);
+        public delegate SteamAPICall_t orig_AssociateWithClan(global::Steamworks.CSteamID steamIDClan);
 
         /// <summary>
         /// associate this game server with this clan for the purposes of computing player compat
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_AssociateWithClan(orig_AssociateWithClan orig, CSteamID steamIDClan);
+        public delegate SteamAPICall_t hook_AssociateWithClan(orig_AssociateWithClan orig, global::Steamworks.CSteamID steamIDClan);
 
         /// <summary>
         /// associate this game server with this clan for the purposes of computing player compat
         /// </summary>
         public static event hook_AssociateWithClan AssociateWithClan
         {
-            add => HookEndpointManager.Add<hook_AssociateWithClan>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_AssociateWithClan>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_AssociateWithClan>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_AssociateWithClan>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
 
         /// <summary>
         /// ask if any of the current players dont want to play with this new player - or vice versa
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_ComputeNewPlayerCompatibility(CSteamID steamIDNewPlayer);
+        public delegate SteamAPICall_t orig_ComputeNewPlayerCompatibility(global::Steamworks.CSteamID steamIDNewPlayer);
 
         /// <summary>
         /// ask if any of the current players dont want to play with this new player - or vice versa
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_ComputeNewPlayerCompatibility(orig_ComputeNewPlayerCompatibility orig, CSteamID steamIDNewPlayer);
+        public delegate SteamAPICall_t hook_ComputeNewPlayerCompatibility(orig_ComputeNewPlayerCompatibility orig, global::Steamworks.CSteamID steamIDNewPlayer);
 
         /// <summary>
         /// ask if any of the current players dont want to play with this new player - or vice versa
         /// </summary>
         public static event hook_ComputeNewPlayerCompatibility ComputeNewPlayerCompatibility
         {
-            add => HookEndpointManager.Add<hook_ComputeNewPlayerCompatibility>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_ComputeNewPlayerCompatibility>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(CSteamID) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_ComputeNewPlayerCompatibility>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_ComputeNewPlayerCompatibility>((MethodBase)typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::Steamworks.CSteamID) }, null), (Delegate)value);
         }
     }
 }

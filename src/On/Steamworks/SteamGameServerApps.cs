@@ -616,10 +616,10 @@ namespace On.Steamworks
 		public delegate bool hook_BIsAppInstalled(SteamGameServerApps.orig_BIsAppInstalled orig, AppId_t appID);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate CSteamID orig_GetAppOwner();
+		public delegate global::Steamworks.CSteamID orig_GetAppOwner();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate CSteamID hook_GetAppOwner(SteamGameServerApps.orig_GetAppOwner orig);
+		public delegate global::Steamworks.CSteamID hook_GetAppOwner(SteamGameServerApps.orig_GetAppOwner orig);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate string orig_GetLaunchQueryParam(string pchKey);

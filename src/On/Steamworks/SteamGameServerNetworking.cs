@@ -25,9 +25,9 @@ namespace On.Steamworks {
     public static class SteamGameServerNetworking {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AcceptP2PSessionWithUser(CSteamID steamIDRemote);
+        public delegate bool orig_AcceptP2PSessionWithUser(global::Steamworks.CSteamID steamIDRemote);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AcceptP2PSessionWithUser(orig_AcceptP2PSessionWithUser orig, CSteamID steamIDRemote);
+        public delegate bool hook_AcceptP2PSessionWithUser(orig_AcceptP2PSessionWithUser orig, global::Steamworks.CSteamID steamIDRemote);
         public static event hook_AcceptP2PSessionWithUser AcceptP2PSessionWithUser {
             add {
                 HookEndpointManager.Add<hook_AcceptP2PSessionWithUser>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("AcceptP2PSessionWithUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -59,9 +59,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseP2PChannelWithUser(CSteamID steamIDRemote, int nChannel);
+        public delegate bool orig_CloseP2PChannelWithUser(global::Steamworks.CSteamID steamIDRemote, int nChannel);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseP2PChannelWithUser(orig_CloseP2PChannelWithUser orig, CSteamID steamIDRemote, int nChannel);
+        public delegate bool hook_CloseP2PChannelWithUser(orig_CloseP2PChannelWithUser orig, global::Steamworks.CSteamID steamIDRemote, int nChannel);
         public static event hook_CloseP2PChannelWithUser CloseP2PChannelWithUser {
             add {
                 HookEndpointManager.Add<hook_CloseP2PChannelWithUser>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("CloseP2PChannelWithUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -78,9 +78,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseP2PSessionWithUser(CSteamID steamIDRemote);
+        public delegate bool orig_CloseP2PSessionWithUser(global::Steamworks.CSteamID steamIDRemote);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseP2PSessionWithUser(orig_CloseP2PSessionWithUser orig, CSteamID steamIDRemote);
+        public delegate bool hook_CloseP2PSessionWithUser(orig_CloseP2PSessionWithUser orig, global::Steamworks.CSteamID steamIDRemote);
         public static event hook_CloseP2PSessionWithUser CloseP2PSessionWithUser {
             add {
                 HookEndpointManager.Add<hook_CloseP2PSessionWithUser>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("CloseP2PSessionWithUser", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -139,9 +139,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SNetSocket_t orig_CreateP2PConnectionSocket(CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
+        public delegate SNetSocket_t orig_CreateP2PConnectionSocket(global::Steamworks.CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SNetSocket_t hook_CreateP2PConnectionSocket(orig_CreateP2PConnectionSocket orig, CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
+        public delegate SNetSocket_t hook_CreateP2PConnectionSocket(orig_CreateP2PConnectionSocket orig, global::Steamworks.CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
         public static event hook_CreateP2PConnectionSocket CreateP2PConnectionSocket {
             add {
                 HookEndpointManager.Add<hook_CreateP2PConnectionSocket>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("CreateP2PConnectionSocket", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -238,9 +238,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetP2PSessionState(CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+        public delegate bool orig_GetP2PSessionState(global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetP2PSessionState(orig_GetP2PSessionState orig, CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+        public delegate bool hook_GetP2PSessionState(orig_GetP2PSessionState orig, global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
         public static event hook_GetP2PSessionState GetP2PSessionState {
             add {
                 HookEndpointManager.Add<hook_GetP2PSessionState>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("GetP2PSessionState", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -274,9 +274,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetSocketInfo(SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
+        public delegate bool orig_GetSocketInfo(SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetSocketInfo(orig_GetSocketInfo orig, SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
+        public delegate bool hook_GetSocketInfo(orig_GetSocketInfo orig, SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
         public static event hook_GetSocketInfo GetSocketInfo {
             add {
                 HookEndpointManager.Add<hook_GetSocketInfo>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("GetSocketInfo", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -358,9 +358,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReadP2PPacket(byte[] pubDest, uint cubDest, out uint pcubMsgSize, out CSteamID psteamIDRemote, int nChannel);
+        public delegate bool orig_ReadP2PPacket(byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, int nChannel);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReadP2PPacket(orig_ReadP2PPacket orig, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out CSteamID psteamIDRemote, int nChannel);
+        public delegate bool hook_ReadP2PPacket(orig_ReadP2PPacket orig, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, int nChannel);
         public static event hook_ReadP2PPacket ReadP2PPacket {
             add {
                 HookEndpointManager.Add<hook_ReadP2PPacket>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("ReadP2PPacket", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{
@@ -454,9 +454,9 @@ namespace On.Steamworks {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SendP2PPacket(CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
+        public delegate bool orig_SendP2PPacket(global::Steamworks.CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SendP2PPacket(orig_SendP2PPacket orig, CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
+        public delegate bool hook_SendP2PPacket(orig_SendP2PPacket orig, global::Steamworks.CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
         public static event hook_SendP2PPacket SendP2PPacket {
             add {
                 HookEndpointManager.Add<hook_SendP2PPacket>(typeof(global::Steamworks.SteamGameServerNetworking).GetMethod("SendP2PPacket", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{

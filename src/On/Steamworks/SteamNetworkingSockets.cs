@@ -15,14 +15,14 @@ namespace On.Steamworks
 
         public static event hook_CreateListenSocketIP CreateListenSocketIP
         {
-            add { HookEndpointManager.Add<hook_CreateListenSocketIP>(GetTarget("CreateListenSocketIP", typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
-            remove { HookEndpointManager.Remove<hook_CreateListenSocketIP>(GetTarget("CreateListenSocketIP", typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            add { HookEndpointManager.Add<hook_CreateListenSocketIP>(GetTarget("CreateListenSocketIP", typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            remove { HookEndpointManager.Remove<hook_CreateListenSocketIP>(GetTarget("CreateListenSocketIP", typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
         }
 
         public static event hook_ConnectByIPAddress ConnectByIPAddress
         {
-            add { HookEndpointManager.Add<hook_ConnectByIPAddress>(GetTarget("ConnectByIPAddress", typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
-            remove { HookEndpointManager.Remove<hook_ConnectByIPAddress>(GetTarget("ConnectByIPAddress", typeof(SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            add { HookEndpointManager.Add<hook_ConnectByIPAddress>(GetTarget("ConnectByIPAddress", typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            remove { HookEndpointManager.Remove<hook_ConnectByIPAddress>(GetTarget("ConnectByIPAddress", typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
         }
 
         public static event hook_CreateListenSocketP2P CreateListenSocketP2P
@@ -33,8 +33,8 @@ namespace On.Steamworks
 
         public static event hook_ConnectP2P ConnectP2P
         {
-            add { HookEndpointManager.Add<hook_ConnectP2P>(GetTarget("ConnectP2P", typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
-            remove { HookEndpointManager.Remove<hook_ConnectP2P>(GetTarget("ConnectP2P", typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            add { HookEndpointManager.Add<hook_ConnectP2P>(GetTarget("ConnectP2P", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            remove { HookEndpointManager.Remove<hook_ConnectP2P>(GetTarget("ConnectP2P", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
         }
 
         public static event hook_AcceptConnection AcceptConnection
@@ -51,8 +51,8 @@ namespace On.Steamworks
 
         public static event hook_CloseListenSocket CloseListenSocket
         {
-            add { HookEndpointManager.Add<hook_CloseListenSocket>(GetTarget("CloseListenSocket", typeof(HSteamListenSocket)), value); }
-            remove { HookEndpointManager.Remove<hook_CloseListenSocket>(GetTarget("CloseListenSocket", typeof(HSteamListenSocket)), value); }
+            add { HookEndpointManager.Add<hook_CloseListenSocket>(GetTarget("CloseListenSocket", typeof(global::Steamworks.HSteamListenSocket)), value); }
+            remove { HookEndpointManager.Remove<hook_CloseListenSocket>(GetTarget("CloseListenSocket", typeof(global::Steamworks.HSteamListenSocket)), value); }
         }
 
         public static event hook_SetConnectionUserData SetConnectionUserData
@@ -123,20 +123,20 @@ namespace On.Steamworks
 
         public static event hook_GetListenSocketAddress GetListenSocketAddress
         {
-            add { HookEndpointManager.Add<hook_GetListenSocketAddress>(GetTarget("GetListenSocketAddress", typeof(HSteamListenSocket), typeof(SteamNetworkingIPAddr).MakeByRefType()), value); }
-            remove { HookEndpointManager.Remove<hook_GetListenSocketAddress>(GetTarget("GetListenSocketAddress", typeof(HSteamListenSocket), typeof(SteamNetworkingIPAddr).MakeByRefType()), value); }
+            add { HookEndpointManager.Add<hook_GetListenSocketAddress>(GetTarget("GetListenSocketAddress", typeof(global::Steamworks.HSteamListenSocket), typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType()), value); }
+            remove { HookEndpointManager.Remove<hook_GetListenSocketAddress>(GetTarget("GetListenSocketAddress", typeof(global::Steamworks.HSteamListenSocket), typeof(global::Steamworks.SteamNetworkingIPAddr).MakeByRefType()), value); }
         }
 
         public static event hook_CreateSocketPair CreateSocketPair
         {
-            add { HookEndpointManager.Add<hook_CreateSocketPair>(GetTarget("CreateSocketPair", typeof(HSteamNetConnection).MakeByRefType(), typeof(HSteamNetConnection).MakeByRefType(), typeof(bool), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(SteamNetworkingIdentity).MakeByRefType()), value); }
-            remove { HookEndpointManager.Remove<hook_CreateSocketPair>(GetTarget("CreateSocketPair", typeof(HSteamNetConnection).MakeByRefType(), typeof(HSteamNetConnection).MakeByRefType(), typeof(bool), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(SteamNetworkingIdentity).MakeByRefType()), value); }
+            add { HookEndpointManager.Add<hook_CreateSocketPair>(GetTarget("CreateSocketPair", typeof(HSteamNetConnection).MakeByRefType(), typeof(HSteamNetConnection).MakeByRefType(), typeof(bool), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()), value); }
+            remove { HookEndpointManager.Remove<hook_CreateSocketPair>(GetTarget("CreateSocketPair", typeof(HSteamNetConnection).MakeByRefType(), typeof(HSteamNetConnection).MakeByRefType(), typeof(bool), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()), value); }
         }
 
         public static event hook_GetIdentity GetIdentity
         {
-            add { HookEndpointManager.Add<hook_GetIdentity>(GetTarget("GetIdentity", typeof(SteamNetworkingIdentity).MakeByRefType()), value); }
-            remove { HookEndpointManager.Remove<hook_GetIdentity>(GetTarget("GetIdentity", typeof(SteamNetworkingIdentity).MakeByRefType()), value); }
+            add { HookEndpointManager.Add<hook_GetIdentity>(GetTarget("GetIdentity", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()), value); }
+            remove { HookEndpointManager.Remove<hook_GetIdentity>(GetTarget("GetIdentity", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType()), value); }
         }
 
         public static event hook_InitAuthentication InitAuthentication
@@ -183,14 +183,14 @@ namespace On.Steamworks
 
         public static event hook_FindRelayAuthTicketForServer FindRelayAuthTicketForServer
         {
-            add { HookEndpointManager.Add<hook_FindRelayAuthTicketForServer>(GetTarget("FindRelayAuthTicketForServer", typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamDatagramRelayAuthTicket).MakeByRefType()), value); }
-            remove { HookEndpointManager.Remove<hook_FindRelayAuthTicketForServer>(GetTarget("FindRelayAuthTicketForServer", typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamDatagramRelayAuthTicket).MakeByRefType()), value); }
+            add { HookEndpointManager.Add<hook_FindRelayAuthTicketForServer>(GetTarget("FindRelayAuthTicketForServer", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamDatagramRelayAuthTicket).MakeByRefType()), value); }
+            remove { HookEndpointManager.Remove<hook_FindRelayAuthTicketForServer>(GetTarget("FindRelayAuthTicketForServer", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamDatagramRelayAuthTicket).MakeByRefType()), value); }
         }
 
         public static event hook_ConnectToHostedDedicatedServer ConnectToHostedDedicatedServer
         {
-            add { HookEndpointManager.Add<hook_ConnectToHostedDedicatedServer>(GetTarget("ConnectToHostedDedicatedServer", typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
-            remove { HookEndpointManager.Remove<hook_ConnectToHostedDedicatedServer>(GetTarget("ConnectToHostedDedicatedServer", typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            add { HookEndpointManager.Add<hook_ConnectToHostedDedicatedServer>(GetTarget("ConnectToHostedDedicatedServer", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            remove { HookEndpointManager.Remove<hook_ConnectToHostedDedicatedServer>(GetTarget("ConnectToHostedDedicatedServer", typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
         }
 
         public static event hook_GetHostedDedicatedServerPort GetHostedDedicatedServerPort
@@ -225,14 +225,14 @@ namespace On.Steamworks
 
         public static event hook_ConnectP2PCustomSignaling ConnectP2PCustomSignaling
         {
-            add { HookEndpointManager.Add<hook_ConnectP2PCustomSignaling>(GetTarget("ConnectP2PCustomSignaling", typeof(ISteamNetworkingConnectionCustomSignaling).MakeByRefType(), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
-            remove { HookEndpointManager.Remove<hook_ConnectP2PCustomSignaling>(GetTarget("ConnectP2PCustomSignaling", typeof(ISteamNetworkingConnectionCustomSignaling).MakeByRefType(), typeof(SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            add { HookEndpointManager.Add<hook_ConnectP2PCustomSignaling>(GetTarget("ConnectP2PCustomSignaling", typeof(ISteamNetworkingConnectionCustomSignaling).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
+            remove { HookEndpointManager.Remove<hook_ConnectP2PCustomSignaling>(GetTarget("ConnectP2PCustomSignaling", typeof(ISteamNetworkingConnectionCustomSignaling).MakeByRefType(), typeof(global::Steamworks.SteamNetworkingIdentity).MakeByRefType(), typeof(int), typeof(SteamNetworkingConfigValue_t[])), value); }
         }
 
         public static event hook_ReceivedP2PCustomSignal ReceivedP2PCustomSignal
         {
-            add { HookEndpointManager.Add<hook_ReceivedP2PCustomSignal>(GetTarget("ReceivedP2PCustomSignal", typeof(IntPtr), typeof(int), typeof(ISteamNetworkingCustomSignalingRecvContext).MakeByRefType()), value); }
-            remove { HookEndpointManager.Remove<hook_ReceivedP2PCustomSignal>(GetTarget("ReceivedP2PCustomSignal", typeof(IntPtr), typeof(int), typeof(ISteamNetworkingCustomSignalingRecvContext).MakeByRefType()), value); }
+            add { HookEndpointManager.Add<hook_ReceivedP2PCustomSignal>(GetTarget("ReceivedP2PCustomSignal", typeof(IntPtr), typeof(int), typeof(global::Steamworks.ISteamNetworkingCustomSignalingRecvContext).MakeByRefType()), value); }
+            remove { HookEndpointManager.Remove<hook_ReceivedP2PCustomSignal>(GetTarget("ReceivedP2PCustomSignal", typeof(IntPtr), typeof(int), typeof(global::Steamworks.ISteamNetworkingCustomSignalingRecvContext).MakeByRefType()), value); }
         }
 
         public static event hook_GetCertificateRequest GetCertificateRequest
@@ -248,16 +248,16 @@ namespace On.Steamworks
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateListenSocketIP(orig_CreateListenSocketIP orig, ref SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateListenSocketIP(orig_CreateListenSocketIP orig, ref global::Steamworks.SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectByIPAddress(orig_ConnectByIPAddress orig, ref SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection hook_ConnectByIPAddress(orig_ConnectByIPAddress orig, ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateListenSocketP2P(orig_CreateListenSocketP2P orig, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateListenSocketP2P(orig_CreateListenSocketP2P orig, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectP2P(orig_ConnectP2P orig, ref SteamNetworkingIdentity identityRemote, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection hook_ConnectP2P(orig_ConnectP2P orig, ref global::Steamworks.SteamNetworkingIdentity identityRemote, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate EResult hook_AcceptConnection(orig_AcceptConnection orig, HSteamNetConnection hConn);
@@ -266,7 +266,7 @@ namespace On.Steamworks
         public delegate bool hook_CloseConnection(orig_CloseConnection orig, HSteamNetConnection hPeer, int nReason, string pszDebug, bool bEnableLinger);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseListenSocket(orig_CloseListenSocket orig, HSteamListenSocket hSocket);
+        public delegate bool hook_CloseListenSocket(orig_CloseListenSocket orig, global::Steamworks.HSteamListenSocket hSocket);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SetConnectionUserData(orig_SetConnectionUserData orig, HSteamNetConnection hPeer, long nUserData);
@@ -302,13 +302,13 @@ namespace On.Steamworks
         public delegate int hook_GetDetailedConnectionStatus(orig_GetDetailedConnectionStatus orig, HSteamNetConnection hConn, out string pszBuf, int cbBuf);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetListenSocketAddress(orig_GetListenSocketAddress orig, HSteamListenSocket hSocket, out SteamNetworkingIPAddr address);
+        public delegate bool hook_GetListenSocketAddress(orig_GetListenSocketAddress orig, global::Steamworks.HSteamListenSocket hSocket, out global::Steamworks.SteamNetworkingIPAddr address);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CreateSocketPair(orig_CreateSocketPair orig, out HSteamNetConnection pOutConnection1, out HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref SteamNetworkingIdentity pIdentity1, ref SteamNetworkingIdentity pIdentity2);
+        public delegate bool hook_CreateSocketPair(orig_CreateSocketPair orig, out HSteamNetConnection pOutConnection1, out HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetIdentity(orig_GetIdentity orig, out SteamNetworkingIdentity pIdentity);
+        public delegate bool hook_GetIdentity(orig_GetIdentity orig, out global::Steamworks.SteamNetworkingIdentity pIdentity);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ESteamNetworkingAvailability hook_InitAuthentication(orig_InitAuthentication orig);
@@ -332,10 +332,10 @@ namespace On.Steamworks
         public delegate bool hook_ReceivedRelayAuthTicket(orig_ReceivedRelayAuthTicket orig, IntPtr pvTicket, int cbTicket, out SteamDatagramRelayAuthTicket pOutParsedTicket);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindRelayAuthTicketForServer(orig_FindRelayAuthTicketForServer orig, ref SteamNetworkingIdentity identityGameServer, int nVirtualPort, out SteamDatagramRelayAuthTicket pOutParsedTicket);
+        public delegate int hook_FindRelayAuthTicketForServer(orig_FindRelayAuthTicketForServer orig, ref global::Steamworks.SteamNetworkingIdentity identityGameServer, int nVirtualPort, out SteamDatagramRelayAuthTicket pOutParsedTicket);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectToHostedDedicatedServer(orig_ConnectToHostedDedicatedServer orig, ref SteamNetworkingIdentity identityTarget, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection hook_ConnectToHostedDedicatedServer(orig_ConnectToHostedDedicatedServer orig, ref global::Steamworks.SteamNetworkingIdentity identityTarget, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ushort hook_GetHostedDedicatedServerPort(orig_GetHostedDedicatedServerPort orig);
@@ -347,16 +347,16 @@ namespace On.Steamworks
         public delegate EResult hook_GetHostedDedicatedServerAddress(orig_GetHostedDedicatedServerAddress orig, out SteamDatagramHostedAddress pRouting);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket hook_CreateHostedDedicatedServerListenSocket(orig_CreateHostedDedicatedServerListenSocket orig, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket hook_CreateHostedDedicatedServerListenSocket(orig_CreateHostedDedicatedServerListenSocket orig, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate EResult hook_GetGameCoordinatorServerLogin(orig_GetGameCoordinatorServerLogin orig, out SteamDatagramGameCoordinatorServerLogin pLoginInfo, out int pcbSignedBlob, IntPtr pBlob);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection hook_ConnectP2PCustomSignaling(orig_ConnectP2PCustomSignaling orig, out ISteamNetworkingConnectionCustomSignaling pSignaling, ref SteamNetworkingIdentity pPeerIdentity, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection hook_ConnectP2PCustomSignaling(orig_ConnectP2PCustomSignaling orig, out ISteamNetworkingConnectionCustomSignaling pSignaling, ref global::Steamworks.SteamNetworkingIdentity pPeerIdentity, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReceivedP2PCustomSignal(orig_ReceivedP2PCustomSignal orig, IntPtr pMsg, int cbMsg, out ISteamNetworkingCustomSignalingRecvContext pContext);
+        public delegate bool hook_ReceivedP2PCustomSignal(orig_ReceivedP2PCustomSignal orig, IntPtr pMsg, int cbMsg, out global::Steamworks.ISteamNetworkingCustomSignalingRecvContext pContext);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetCertificateRequest(orig_GetCertificateRequest orig, out int pcbBlob, IntPtr pBlob, out SteamNetworkingErrMsg errMsg);
@@ -365,16 +365,16 @@ namespace On.Steamworks
         public delegate bool hook_SetCertificate(orig_SetCertificate orig, IntPtr pCertificate, int cbCertificate, out SteamNetworkingErrMsg errMsg);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateListenSocketIP(ref SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateListenSocketIP(ref global::Steamworks.SteamNetworkingIPAddr localAddress, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectByIPAddress(ref SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection orig_ConnectByIPAddress(ref global::Steamworks.SteamNetworkingIPAddr address, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateListenSocketP2P(int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateListenSocketP2P(int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectP2P(ref SteamNetworkingIdentity identityRemote, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection orig_ConnectP2P(ref global::Steamworks.SteamNetworkingIdentity identityRemote, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate EResult orig_AcceptConnection(HSteamNetConnection hConn);
@@ -383,7 +383,7 @@ namespace On.Steamworks
         public delegate bool orig_CloseConnection(HSteamNetConnection hPeer, int nReason, string pszDebug, bool bEnableLinger);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseListenSocket(HSteamListenSocket hSocket);
+        public delegate bool orig_CloseListenSocket(global::Steamworks.HSteamListenSocket hSocket);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_SetConnectionUserData(HSteamNetConnection hPeer, long nUserData);
@@ -419,13 +419,13 @@ namespace On.Steamworks
         public delegate int orig_GetDetailedConnectionStatus(HSteamNetConnection hConn, out string pszBuf, int cbBuf);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetListenSocketAddress(HSteamListenSocket hSocket, out SteamNetworkingIPAddr address);
+        public delegate bool orig_GetListenSocketAddress(global::Steamworks.HSteamListenSocket hSocket, out global::Steamworks.SteamNetworkingIPAddr address);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CreateSocketPair(out HSteamNetConnection pOutConnection1, out HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref SteamNetworkingIdentity pIdentity1, ref SteamNetworkingIdentity pIdentity2);
+        public delegate bool orig_CreateSocketPair(out HSteamNetConnection pOutConnection1, out HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetIdentity(out SteamNetworkingIdentity pIdentity);
+        public delegate bool orig_GetIdentity(out global::Steamworks.SteamNetworkingIdentity pIdentity);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ESteamNetworkingAvailability orig_InitAuthentication();
@@ -449,10 +449,10 @@ namespace On.Steamworks
         public delegate bool orig_ReceivedRelayAuthTicket(IntPtr pvTicket, int cbTicket, out SteamDatagramRelayAuthTicket pOutParsedTicket);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindRelayAuthTicketForServer(ref SteamNetworkingIdentity identityGameServer, int nVirtualPort, out SteamDatagramRelayAuthTicket pOutParsedTicket);
+        public delegate int orig_FindRelayAuthTicketForServer(ref global::Steamworks.SteamNetworkingIdentity identityGameServer, int nVirtualPort, out SteamDatagramRelayAuthTicket pOutParsedTicket);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectToHostedDedicatedServer(ref SteamNetworkingIdentity identityTarget, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection orig_ConnectToHostedDedicatedServer(ref global::Steamworks.SteamNetworkingIdentity identityTarget, int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ushort orig_GetHostedDedicatedServerPort();
@@ -464,16 +464,16 @@ namespace On.Steamworks
         public delegate EResult orig_GetHostedDedicatedServerAddress(out SteamDatagramHostedAddress pRouting);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamListenSocket orig_CreateHostedDedicatedServerListenSocket(int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate global::Steamworks.HSteamListenSocket orig_CreateHostedDedicatedServerListenSocket(int nVirtualPort, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate EResult orig_GetGameCoordinatorServerLogin(out SteamDatagramGameCoordinatorServerLogin pLoginInfo, out int pcbSignedBlob, IntPtr pBlob);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate HSteamNetConnection orig_ConnectP2PCustomSignaling(out ISteamNetworkingConnectionCustomSignaling pSignaling, ref SteamNetworkingIdentity pPeerIdentity, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
+        public delegate HSteamNetConnection orig_ConnectP2PCustomSignaling(out ISteamNetworkingConnectionCustomSignaling pSignaling, ref global::Steamworks.SteamNetworkingIdentity pPeerIdentity, int nOptions, SteamNetworkingConfigValue_t[] pOptions);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReceivedP2PCustomSignal(IntPtr pMsg, int cbMsg, out ISteamNetworkingCustomSignalingRecvContext pContext);
+        public delegate bool orig_ReceivedP2PCustomSignal(IntPtr pMsg, int cbMsg, out global::Steamworks.ISteamNetworkingCustomSignalingRecvContext pContext);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_GetCertificateRequest(out int pcbBlob, IntPtr pBlob, out SteamNetworkingErrMsg errMsg);

@@ -10,11 +10,7 @@ using MonoMod.RuntimeDetour;
 namespace On.Steamworks {
     public static partial class NativeMethods {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworkingSockets_GetQuickConnectionStatus(orig_ISteamNetworkingSockets_GetQuickConnectionStatus orig, nint instancePtr, global::Steamworks.HSteamNetConnection hConn, out global::Steamworks.SteamNetworkingQuickConnectionStatus pStats);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate global::Steamworks.ESteamNetworkingAvailability hook_ISteamNetworkingSockets_InitAuthentication(orig_ISteamNetworkingSockets_InitAuthentication orig, nint instancePtr);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamNetworkingSockets_ReceiveMessagesOnConnection(orig_ISteamNetworkingSockets_ReceiveMessagesOnConnection orig, nint instancePtr, global::Steamworks.HSteamNetConnection hConn, [In(), Out()] nint[] ppOutMessages, int nMaxMessages);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate int hook_ISteamNetworkingSockets_ReceiveMessagesOnPollGroup(orig_ISteamNetworkingSockets_ReceiveMessagesOnPollGroup orig, nint instancePtr, global::Steamworks.HSteamNetPollGroup hPollGroup, [In(), Out()] nint[] ppOutMessages, int nMaxMessages);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -22,17 +18,9 @@ namespace On.Steamworks {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamNetworkingSockets_ReceivedRelayAuthTicket(orig_ISteamNetworkingSockets_ReceivedRelayAuthTicket orig, nint instancePtr, nint pvTicket, int cbTicket, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::Steamworks.EResult hook_ISteamNetworkingSockets_SendMessageToConnection(orig_ISteamNetworkingSockets_SendMessageToConnection orig, nint instancePtr, global::Steamworks.HSteamNetConnection hConn, nint pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamNetworkingSockets_SendMessages(orig_ISteamNetworkingSockets_SendMessages orig, nint instancePtr, int nMessages, [In(), Out()] global::Steamworks.SteamNetworkingMessage_t[] pMessages, [In(), Out()] long[] pOutMessageNumberOrResult);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamNetworkingSockets_SetCertificate(orig_ISteamNetworkingSockets_SetCertificate orig, nint instancePtr, nint pCertificate, int cbCertificate, out global::Steamworks.SteamNetworkingErrMsg errMsg);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamNetworkingSockets_SetConnectionName(orig_ISteamNetworkingSockets_SetConnectionName orig, nint instancePtr, global::Steamworks.HSteamNetConnection hPeer, global::Steamworks.InteropHelp.UTF8StringHandle pszName);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamNetworkingSockets_SetConnectionPollGroup(orig_ISteamNetworkingSockets_SetConnectionPollGroup orig, nint instancePtr, global::Steamworks.HSteamNetConnection hConn, global::Steamworks.HSteamNetPollGroup hPollGroup);
-        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworkingSockets_SetConnectionUserData(orig_ISteamNetworkingSockets_SetConnectionUserData orig, nint instancePtr, global::Steamworks.HSteamNetConnection hPeer, long nUserData);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate nint hook_ISteamNetworkingUtils_AllocateMessage(orig_ISteamNetworkingUtils_AllocateMessage orig, nint instancePtr, int cbAllocateBuffer);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -1,0 +1,9 @@
+// Stand-in for the game's Steam API binding: every type and member that the hooks name, with plain
+// bodies that return default (or do nothing). It exists so the hooks have members to find and detour.
+using System;
+
+namespace Steamworks {
+    public class CCallbackBase {
+        public CCallbackBase() { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the game's Steam API binding: every type and member that the hooks name, with plain
+// bodies that return default (or do nothing). It exists so the hooks have members to find and detour.
+using System;
+
+namespace Steamworks {
+    public class CCallbackBaseVTable {
+        public delegate int GetCallbackSizeBytesDel(IntPtr thisptr);
+        public delegate void RunCBDel(IntPtr thisptr, IntPtr pvParam);
+        public delegate void RunCRDel(IntPtr thisptr, IntPtr pvParam, bool bIOFailure, ulong hSteamAPICall);
+        public CCallbackBaseVTable() { }
+    }
+}
