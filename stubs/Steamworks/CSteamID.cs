@@ -4,7 +4,8 @@ using System;
 
 namespace Steamworks {
     public struct CSteamID {
-        public CSteamID(ulong ulSteamID) { }
+        public ulong m_SteamID; // the one state kept: so a hook's write to ref self, or a changed ctor argument, shows
+        public CSteamID(ulong ulSteamID) { m_SteamID = ulSteamID; }
         public CSteamID(AccountID_t unAccountID, EUniverse eUniverse, EAccountType eAccountType) { }
         public CSteamID(AccountID_t unAccountID, uint unAccountInstance, EUniverse eUniverse, EAccountType eAccountType) { }
         public bool BAnonAccount() { return default; }
