@@ -38,11 +38,6 @@ namespace On.Steamworks {
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate uint orig_ISteamNetworkingSockets_CreatePollGroup(nint instancePtr);
-		/// <summary>
-		/// Both connection handles are out parameters, so by C# rules a hook that returns without
-		/// calling through must still assign both. The two identities are ref and refer to the
-		/// caller's variables.
-		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_DestroyPollGroup(nint instancePtr, global::Steamworks.HSteamNetPollGroup hPollGroup);
 		/// <summary>
@@ -51,10 +46,6 @@ namespace On.Steamworks {
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate int orig_ISteamNetworkingSockets_FindRelayAuthTicketForServer(nint instancePtr, ref global::Steamworks.SteamNetworkingIdentity identityGameServer, int nVirtualPort, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
-		/// <summary>
-		/// Reports its outcome as an EResult rather than bool, so a hook that short-circuits must
-		/// choose a specific result code to hand back.
-		/// </summary>
 		/// <summary>
 		/// Shares its ESteamNetworkingAvailability return type with InitAuthentication, so both
 		/// report readiness in the same value space, here with extra details in an out struct.
@@ -68,18 +59,6 @@ namespace On.Steamworks {
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_GetCertificateRequest(nint instancePtr, out int pcbBlob, nint pBlob, out global::Steamworks.SteamNetworkingErrMsg errMsg);
-		/// <summary>
-		/// pszName is a caller-owned native buffer bounded by nMaxLen; a hook that fills the buffer
-		/// itself must write no more than nMaxLen bytes.
-		/// </summary>
-		/// <summary>
-		/// User data is a 64-bit value tied to a connection handle; SetConnectionUserData writes
-		/// the same long that this call reads back.
-		/// </summary>
-		/// <summary>
-		/// Writes text into the caller's pszBuf of cbBuf bytes and returns an int rather than bool,
-		/// so a hook that fakes the output must also fake a consistent return value.
-		/// </summary>
 		/// <summary>
 		/// Combines an out login struct and an out size with a raw blob pointer, so the size and
 		/// the bytes at pBlob have to agree for the caller to read them correctly.
@@ -95,11 +74,6 @@ namespace On.Steamworks {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Steamworks.ESteamNetworkingAvailability orig_ISteamNetworkingSockets_InitAuthentication(nint instancePtr);
 		/// <summary>
-		/// ppOutMessages receives up to nMaxMessages native message pointers and the int return
-		/// says how many slots were filled; the receiver takes responsibility for releasing each
-		/// returned message.
-		/// </summary>
-		/// <summary>
 		/// Same contract as the per-connection receive, but it drains every connection assigned to
 		/// the poll group, which is why the handle type differs.
 		/// </summary>
@@ -113,20 +87,8 @@ namespace On.Steamworks {
 		public delegate bool orig_ISteamNetworkingSockets_ReceivedP2PCustomSignal(nint instancePtr, nint pMsg, int cbMsg, out global::Steamworks.ISteamNetworkingCustomSignalingRecvContext pContext);
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_ReceivedRelayAuthTicket(nint instancePtr, nint pvTicket, int cbTicket, out global::Steamworks.SteamDatagramRelayAuthTicket pOutParsedTicket);
-		/// <summary>
-		/// pData points to cbData bytes and is not copied by marshaling; pOutMessageNumber must be
-		/// assigned even when a hook rejects the send instead of calling through.
-		/// </summary>
-		/// <summary>
-		/// nMessages counts the entries in pMessages, and pOutMessageNumberOrResult gets one slot
-		/// per message, so both arrays must hold at least nMessages elements.
-		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_SetCertificate(nint instancePtr, nint pCertificate, int cbCertificate, out global::Steamworks.SteamNetworkingErrMsg errMsg);
-		/// <summary>
-		/// The name arrives as a UTF8StringHandle, already converted to native UTF-8, rather than
-		/// as a managed string, so a hook reading it works with the handle rather than text.
-		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_ISteamNetworkingSockets_SetConnectionPollGroup(nint instancePtr, global::Steamworks.HSteamNetConnection hConn, global::Steamworks.HSteamNetPollGroup hPollGroup);
 		/// <summary>

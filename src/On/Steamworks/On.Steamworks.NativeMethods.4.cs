@@ -94,6 +94,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// User data is a 64-bit value tied to a connection handle; SetConnectionUserData writes
+        /// the same long that this call reads back.
+        /// </summary>
         public delegate long orig_ISteamNetworkingSockets_GetConnectionUserData(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hPeer);
         public delegate long hook_ISteamNetworkingSockets_GetConnectionUserData(orig_ISteamNetworkingSockets_GetConnectionUserData orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hPeer);
         public static event hook_ISteamNetworkingSockets_GetConnectionUserData ISteamNetworkingSockets_GetConnectionUserData {
@@ -105,6 +109,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// The name arrives as a UTF8StringHandle, already converted to native UTF-8, rather than
+        /// as a managed string, so a hook reading it works with the handle rather than text.
+        /// </summary>
         public delegate void orig_ISteamNetworkingSockets_SetConnectionName(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hPeer, global::Steamworks.InteropHelp.UTF8StringHandle pszName);
         public delegate void hook_ISteamNetworkingSockets_SetConnectionName(orig_ISteamNetworkingSockets_SetConnectionName orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hPeer, global::Steamworks.InteropHelp.UTF8StringHandle pszName);
         public static event hook_ISteamNetworkingSockets_SetConnectionName ISteamNetworkingSockets_SetConnectionName {
@@ -116,6 +124,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// pszName is a caller-owned native buffer bounded by nMaxLen; a hook that fills the buffer
+        /// itself must write no more than nMaxLen bytes.
+        /// </summary>
         public delegate bool orig_ISteamNetworkingSockets_GetConnectionName(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hPeer, global::System.IntPtr pszName, int nMaxLen);
         public delegate bool hook_ISteamNetworkingSockets_GetConnectionName(orig_ISteamNetworkingSockets_GetConnectionName orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hPeer, global::System.IntPtr pszName, int nMaxLen);
         public static event hook_ISteamNetworkingSockets_GetConnectionName ISteamNetworkingSockets_GetConnectionName {
@@ -127,6 +139,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// pData points to cbData bytes and is not copied by marshaling; pOutMessageNumber must be
+        /// assigned even when a hook rejects the send instead of calling through.
+        /// </summary>
         public delegate global::Steamworks.EResult orig_ISteamNetworkingSockets_SendMessageToConnection(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn, global::System.IntPtr pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
         public delegate global::Steamworks.EResult hook_ISteamNetworkingSockets_SendMessageToConnection(orig_ISteamNetworkingSockets_SendMessageToConnection orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn, global::System.IntPtr pData, uint cbData, int nSendFlags, out long pOutMessageNumber);
         public static event hook_ISteamNetworkingSockets_SendMessageToConnection ISteamNetworkingSockets_SendMessageToConnection {
@@ -138,6 +154,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// nMessages counts the entries in pMessages, and pOutMessageNumberOrResult gets one slot
+        /// per message, so both arrays must hold at least nMessages elements.
+        /// </summary>
         public delegate void orig_ISteamNetworkingSockets_SendMessages(global::System.IntPtr self, int nMessages, global::Steamworks.SteamNetworkingMessage_t[] pMessages, long[] pOutMessageNumberOrResult);
         public delegate void hook_ISteamNetworkingSockets_SendMessages(orig_ISteamNetworkingSockets_SendMessages orig, global::System.IntPtr self, int nMessages, global::Steamworks.SteamNetworkingMessage_t[] pMessages, long[] pOutMessageNumberOrResult);
         public static event hook_ISteamNetworkingSockets_SendMessages ISteamNetworkingSockets_SendMessages {
@@ -149,6 +169,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// Reports its outcome as an EResult rather than bool, so a hook that short-circuits must
+        /// choose a specific result code to hand back.
+        /// </summary>
         public delegate global::Steamworks.EResult orig_ISteamNetworkingSockets_FlushMessagesOnConnection(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn);
         public delegate global::Steamworks.EResult hook_ISteamNetworkingSockets_FlushMessagesOnConnection(orig_ISteamNetworkingSockets_FlushMessagesOnConnection orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn);
         public static event hook_ISteamNetworkingSockets_FlushMessagesOnConnection ISteamNetworkingSockets_FlushMessagesOnConnection {
@@ -160,6 +184,11 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// ppOutMessages receives up to nMaxMessages native message pointers and the int return
+        /// says how many slots were filled; the receiver takes responsibility for releasing each
+        /// returned message.
+        /// </summary>
         public delegate int orig_ISteamNetworkingSockets_ReceiveMessagesOnConnection(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn, global::System.IntPtr[] ppOutMessages, int nMaxMessages);
         public delegate int hook_ISteamNetworkingSockets_ReceiveMessagesOnConnection(orig_ISteamNetworkingSockets_ReceiveMessagesOnConnection orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn, global::System.IntPtr[] ppOutMessages, int nMaxMessages);
         public static event hook_ISteamNetworkingSockets_ReceiveMessagesOnConnection ISteamNetworkingSockets_ReceiveMessagesOnConnection {
@@ -193,6 +222,10 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// Writes text into the caller's pszBuf of cbBuf bytes and returns an int rather than bool,
+        /// so a hook that fakes the output must also fake a consistent return value.
+        /// </summary>
         public delegate int orig_ISteamNetworkingSockets_GetDetailedConnectionStatus(global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn, global::System.IntPtr pszBuf, int cbBuf);
         public delegate int hook_ISteamNetworkingSockets_GetDetailedConnectionStatus(orig_ISteamNetworkingSockets_GetDetailedConnectionStatus orig, global::System.IntPtr self, global::Steamworks.HSteamNetConnection hConn, global::System.IntPtr pszBuf, int cbBuf);
         public static event hook_ISteamNetworkingSockets_GetDetailedConnectionStatus ISteamNetworkingSockets_GetDetailedConnectionStatus {
@@ -215,6 +248,11 @@ namespace On.Steamworks {
             }
         }
 
+        /// <summary>
+        /// Both connection handles are out parameters, so by C# rules a hook that returns without
+        /// calling through must still assign both. The two identities are ref and refer to the
+        /// caller's variables.
+        /// </summary>
         public delegate bool orig_ISteamNetworkingSockets_CreateSocketPair(global::System.IntPtr self, out global::Steamworks.HSteamNetConnection pOutConnection1, out global::Steamworks.HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
         public delegate bool hook_ISteamNetworkingSockets_CreateSocketPair(orig_ISteamNetworkingSockets_CreateSocketPair orig, global::System.IntPtr self, out global::Steamworks.HSteamNetConnection pOutConnection1, out global::Steamworks.HSteamNetConnection pOutConnection2, bool bUseNetworkLoopback, ref global::Steamworks.SteamNetworkingIdentity pIdentity1, ref global::Steamworks.SteamNetworkingIdentity pIdentity2);
         public static event hook_ISteamNetworkingSockets_CreateSocketPair ISteamNetworkingSockets_CreateSocketPair {
